@@ -484,9 +484,11 @@ namespace SolleRa
             this.groupBox1.TabStop = false;
             this.sum_result.AutoSize = true;
             this.sum_result.Font = new System.Drawing.Font("MS UI Gothic", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
-            this.sum_result.Location = new System.Drawing.Point(0x25, 20);
-            this.sum_result.MaximumSize = new System.Drawing.Size(300, 0x15);
-            this.sum_result.MinimumSize = new System.Drawing.Size(300, 0x15);
+            // Wide and tall enough for one line of Mono's larger fallback font: Mono draws no line
+            // that its label cuts, and wraps what is wider than the label.
+            this.sum_result.Location = new System.Drawing.Point(12, 20);
+            this.sum_result.MaximumSize = new System.Drawing.Size(0x15f, 0x1c);
+            this.sum_result.MinimumSize = new System.Drawing.Size(0x15f, 0x1c);
             this.sum_result.Name = "sum_result";
             this.sum_result.Size = new System.Drawing.Size(300, 0x15);
             this.sum_result.TabIndex = 10;
@@ -644,6 +646,9 @@ namespace SolleRa
             this.tabPage1.TabIndex = 2;
             this.tabPage1.Text = "悪魔検索";
             this.tabPage1.UseVisualStyleBackColor = true;
+            this.tabPage1.Enter += new System.EventHandler(this.tabPage1_Enter);
+            // Mono raises no Enter for a page when its tab is selected; showing the page does the same.
+            this.tabPage1.VisibleChanged += new System.EventHandler(this.tabPage1_Enter);
             this.search_list.Columns.AddRange(new ColumnHeader[] { this.columnHeader1, this.columnHeader2, this.columnHeader3 });
             this.search_list.FullRowSelect = true;
             this.search_list.GridLines = true;

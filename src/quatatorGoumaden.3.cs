@@ -416,8 +416,9 @@ namespace SolleRa
 
         private void mat_list1_Click(object sender, EventArgs e)
         {
-            // The devil menu opens 15 pixels below the top-left corner of the box. Passing the box
-            // makes it the menu's SourceControl, which the Opening handler records.
+            // The devil menu opens 15 pixels below the top-left corner of the box. Each button
+            // records its own name first: Mono's Show(control, point) leaves SourceControl unset.
+            ps_cntname = mat_list1.Name;
             ctn_devil_list.Show(mat_list1, new Point(0, 15));
 
         }
@@ -426,23 +427,26 @@ namespace SolleRa
         {
             // This remembers which box opened the menu, so devilmenudataset knows which text box
             // to fill. Opening fires before any item can be clicked, so the name is always current
-            // for that click.
-            ps_cntname = ctn_devil_list.SourceControl.Name;
+            // for that click. Where SourceControl is unset (Mono), the name the button set stays.
+            ps_cntname = ctn_devil_list.SourceControl?.Name ?? ps_cntname;
         }
 
         private void mat_list2_Click(object sender, EventArgs e)
         {
+            ps_cntname = mat_list2.Name;
             ctn_devil_list.Show(mat_list2, new Point(0, 15));
         }
 
         private void res_list1_Click(object sender, EventArgs e)
         {
 
+            ps_cntname = res_list1.Name;
             ctn_devil_list.Show(res_list1, new Point(0, 15));
         }
 
         private void res_list2_Click(object sender, EventArgs e)
         {
+            ps_cntname = res_list2.Name;
             ctn_devil_list.Show(res_list2, new Point(0, 15));
         }
 

@@ -269,12 +269,12 @@ namespace SolleRa
 						s = "[精霊属] アクアンズ";
 						break;
 					case "アーシーズ":
-						k = Convert.ToInt32(ps_seirei[2,Convert.ToInt32(res_race)]);
+						k = Convert.ToInt32(ps_seirei[3,Convert.ToInt32(res_race)]);
 						k = -k;
 						s = "[精霊属] アーシーズ";
 						break;
 					case "エアロス":
-						k = Convert.ToInt32(ps_seirei[3,Convert.ToInt32(res_race)]);
+						k = Convert.ToInt32(ps_seirei[2,Convert.ToInt32(res_race)]);
 						k = -k;
 						s = "[精霊属] エアロス";
 						break;
@@ -416,9 +416,8 @@ namespace SolleRa
 
 			oo = 0;
 			// A row matches only when its hit count o equals the number of active conditions, so
-			// all chosen conditions must hold (AND). Only 157 rows are scanned here, while the
-			// fusion scan covers 158.
-			while(oo < 157)
+			// all chosen conditions must hold (AND). All 158 rows are scanned, as in fusion.
+			while(oo < 158)
 			{
 				o = 0; 
 				if (search1 == 1) 
@@ -642,6 +641,7 @@ namespace SolleRa
 			c_sozai2.Text = "";
 			c_sozai3.Text = "";
 			c_sozai4.Text = "";
+			ps_mei = "";
 	
 			tr_ken.BeginUpdate();
 			tr_ken.Nodes.Clear();
@@ -656,25 +656,26 @@ namespace SolleRa
 
 		private void onocomb_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			// Skips the first six characters of the combo text to get the weapon name. Text
-			// shorter than 6 characters throws.
-			katanadataset(onocomb.Text.Substring(6));
+			// Skips the first six characters ("RankN ") of the chosen item to get the weapon name.
+			// The item, not the box text: Mono keeps the selection when the box is blanked, and
+			// picking that item again leaves the text empty.
+			katanadataset(onocomb.SelectedItem.ToString().Substring(6));
 		}
 		
 		private void katanacomb_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			katanadataset(katanacomb.Text.Substring(6));
+			katanadataset(katanacomb.SelectedItem.ToString().Substring(6));
 		}
 
 		private void yaricomb_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			katanadataset(yaricomb.Text.Substring(6));
+			katanadataset(yaricomb.SelectedItem.ToString().Substring(6));
 		}
 
 		private void katanadataset(string mei)
 		{
 			// Reselecting the weapon already shown does nothing. ps_mei is set only after a
-			// successful fill.
+			// successful fill, and kendataclear empties it with the rest.
 			if(mei == ps_mei)
 			{
 				return;

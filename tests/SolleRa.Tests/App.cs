@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -43,7 +44,7 @@ namespace SolleRa.Tests
 
         public static void Raise(Control control, string method, EventArgs e)
         {
-            typeof(Control).GetMethod(method, Members).Invoke(control, new object[] { e });
+            control.GetType().GetMethod(method, Members).Invoke(control, new object[] { e });
         }
 
         /// <summary>Shows the tab that holds the named control, then clicks it.</summary>
@@ -64,6 +65,47 @@ namespace SolleRa.Tests
         public static void Menu(object owner, string item)
         {
             Get<ToolStripItem>(owner, item).PerformClick();
+        }
+
+        /// <summary>Fuses two devils on the 合体試験 tab and returns what 合体結果 shows.</summary>
+        public static string Fuse(quatatorGoumaden main, string a, string b)
+        {
+            Get<TextBox>(main, "sum_devil_a").Text = a;
+            Get<TextBox>(main, "sum_devil_b").Text = b;
+            Click(main, "button1");
+            return Get<Label>(main, "sum_result").Text;
+        }
+
+        /// <summary>Fills 作成予定悪魔 and 指定素材悪魔 and clicks 組み合わせを検索.</summary>
+        public static void Search(quatatorGoumaden main, string target, string material = "")
+        {
+            Get<TextBox>(main, "res_devil").Text = target;
+            Get<TextBox>(main, "res_mat_devil").Text = material;
+            Click(main, "button4");
+        }
+
+        /// <summary>
+        /// Searches the 逆引悪魔合体 tab and returns each pair of the tree, a child of the target and
+        /// one of its own children, as two names.
+        /// </summary>
+        public static List<string[]> Reverse(quatatorGoumaden main, string target, string material = "")
+        {
+            Search(main, target, material);
+            var pairs = new List<string[]>();
+            foreach (TreeNode first in Get<TreeView>(main, "tv_res").Nodes[0].Nodes)
+            {
+                foreach (TreeNode second in first.Nodes)
+                {
+                    pairs.Add(new[] { Name(first.Text), Name(second.Text) });
+                }
+            }
+            return pairs;
+        }
+
+        /// <summary>The devil name of a "[race属] name" node.</summary>
+        public static string Name(string node)
+        {
+            return node.Substring(node.IndexOf("] ") + 2);
         }
 
         /// <summary>
