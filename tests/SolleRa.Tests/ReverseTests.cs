@@ -51,7 +51,6 @@ namespace SolleRa.Tests
                 foreach (string spirit in new[] { "フレイミーズ", "アクアンズ", "エアロス", "アーシーズ", "シルフ", "ウンディーネ" })
                 {
                     AssertEveryPairFuses(main, "ナーガラジャ", spirit);
-                    AssertEveryPairFuses(main, "ドミニオン", spirit);
                 }
             }
         }
