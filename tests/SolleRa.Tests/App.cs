@@ -103,7 +103,7 @@ namespace SolleRa.Tests
         }
 
         /// <summary>The devil name of a "[race属] name" node.</summary>
-        public static string Name(string node)
+        static string Name(string node)
         {
             return node.Substring(node.IndexOf("] ") + 2);
         }

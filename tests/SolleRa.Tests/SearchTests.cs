@@ -29,11 +29,14 @@ namespace SolleRa.Tests
                 App.Get<ContextMenuStrip>(main, "ctn_battle_skill").Close();
                 Assert.Equal("アギ", App.Get<TextBox>(main, "sc_bt_skill").Text);
 
-                var expected = Matching(main, row => Enumerable.Range(24, 3).Any(column => main.ps_devil[row, column] == "アギ"));
+                Func<int, bool> holds = row => Enumerable.Range(24, 3).Any(column => main.ps_devil[row, column] == "アギ");
+                var expected = Matching(main, holds);
                 Assert.NotEmpty(expected);
                 Assert.Equal(expected, Listed(main));
-                var first = App.Get<ListView>(main, "search_list").Items[0];
-                Assert.Equal(main.ps_devil[Matching(main, row => true).IndexOf(expected[0]), 1] + "属", first.Text);
+                int first = Enumerable.Range(0, 158).First(holds);
+                var item = App.Get<ListView>(main, "search_list").Items[0];
+                Assert.Equal(main.ps_devil[first, 1] + "属", item.Text);
+                Assert.Equal("Lv" + main.ps_devil[first, 4], item.SubItems[1].Text);
             }
         }
 
