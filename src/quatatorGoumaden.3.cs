@@ -120,7 +120,7 @@ namespace SolleRa
                     ps_ini[22] = fields[22];
                     ln++;
                 }
-
+                parser.Close();
             }
             else
             {
@@ -162,7 +162,7 @@ namespace SolleRa
                     ps_tbl[ln, 10] = fields[10];
                     ln++;
                 }
-
+                parser.Close();
             }
             else
             {
@@ -228,7 +228,7 @@ namespace SolleRa
                     ps_devil[ln, 37] = fields[37];
                     ln++;
                 }
-
+                parser.Close();
             }
             else
             {
@@ -261,7 +261,7 @@ namespace SolleRa
                     ps_mitama[ln, 5] = fields[5];
                     ln++;
                 }
-
+                parser.Close();
             }
             else
             {
@@ -295,7 +295,7 @@ namespace SolleRa
                     ps_seirei[ln, 6] = fields[6];
                     ln++;
                 }
-
+                parser.Close();
             }
             else
             {
@@ -335,7 +335,7 @@ namespace SolleRa
                     ps_katana[ln, 12] = fields[12];
                     ln++;
                 }
-
+                parser.Close();
             }
             else
             {
@@ -373,7 +373,7 @@ namespace SolleRa
                     ps_rute[ln, 10] = fields[10];
                     ln++;
                 }
-
+                parser.Close();
             }
             else
             {

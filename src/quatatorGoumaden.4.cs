@@ -295,7 +295,8 @@ namespace SolleRa
                         ll_l5 = 0;
                         // ps_d3 is walked in table order, so the pick is the lowest qualifying
                         // rank only if rows of one race are stored in rising rank order. If none
-                        // qualifies, ll_ret keeps its value from the last pair, or 0.
+                        // qualifies, the pair gives the race's last listed devil, as in fusion.
+                        ll_ret = ps_d3[li_d3 - 1];
                         while (li_d3 > ll_l5)
                         {
                             if (!(Convert.ToInt32(ps_devil[ps_d3[ll_l5], 4]) < ll_kotei))
@@ -468,7 +469,7 @@ namespace SolleRa
                     ps_node = "[精霊属] エアロス";
                     tv_res.Nodes[0].Nodes.Add("[疾風属] ALL");
                     tv_res.Nodes[0].Nodes[0].Nodes.Add("[疾風属] ALL");
-                    tv_res.Nodes[0].Nodes.Add("[技芸属]");
+                    tv_res.Nodes[0].Nodes.Add("[技芸属] ALL");
                     tv_res.Nodes[0].Nodes[1].Nodes.Add("[技芸属] ALL");
                     tv_res.Nodes[0].Nodes[1].Nodes.Add("[魔人属] ALL");
                     tv_res.Nodes[0].Nodes.Add("[魔人属] ALL");

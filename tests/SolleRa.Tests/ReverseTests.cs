@@ -33,6 +33,18 @@ namespace SolleRa.Tests
         }
 
         [Fact]
+        public void A_pair_above_every_level_of_the_race_is_listed_only_under_its_last_devil()
+        {
+            using (var main = App.Start())
+            {
+                // At Lv99 ベルゼブブ outranks all of 紅蓮, so コロポックル + ベルゼブブ makes ベリアル.
+                App.Get<string[,]>(main, "ps_devil")[109, 4] = "99";
+                AssertEveryPairFuses(main, "ムスッペル");
+                Assert.Contains(App.Reverse(main, "ベリアル"), pair => pair[0] == "コロポックル" && pair[1] == "ベルゼブブ");
+            }
+        }
+
+        [Fact]
         public void A_given_material_of_another_or_the_same_race_is_in_every_pair()
         {
             using (var main = App.Start())
