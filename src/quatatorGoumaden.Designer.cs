@@ -1,633 +1,2476 @@
-namespace SolleRa {
-    partial class quatatorGoumaden {
-        private void アーシーズToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("アーシーズ");
-        }
-
-        private void エアロスToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("エアロス");
-        }
-
-        private void アクアンズToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("アクアンズ");
-        }
-
-        private void フレイミーズToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("フレイミーズ");
-        }
-
-        private void シルフToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("シルフ");
-        }
-
-        private void ウンディーネToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ウンディーネ");
-        }
-
-        private void アラミタマToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("アラミタマ");
-        }
-
-        private void ニギミタマToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ニギミタマ");
-        }
-
-        private void クシミタマToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("クシミタマ");
-        }
-
-        private void サキミタマToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("サキミタマ");
-        }
-
-        private void ビンボウガミToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ビンボウガミ");
-        }
-
-        private void アリスToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("アリス");
-        }
-
-        private void ホワイトライダーToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ホワイトライダー");
-        }
-
-        private void レッドライダーToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("レッドライダー");
-        }
-
-        private void ヤクビョウガミToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ヤクビョウガミ");
-        }
-
-        private void ブラックライダーToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ブラックライダー");
-        }
-
-        private void ペイルライダーToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ペイルライダー");
-        }
-
-        private void ゾンビーToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ゾンビー");
-        }
-
-        private void レディゾンビーToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("レディゾンビー");
-        }
-
-        private void ヨミクグツ甲ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ヨミクグツ・甲");
-        }
-
-        private void ヨミクグツ乙ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ヨミクグツ・乙");
-        }
-
-        private void ゾンビージュンサToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ゾンビージュンサ");
-        }
-
-        private void うごく外国人形ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("うごく外国人形");
-        }
-
-        private void ヒルコToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ヒルコ");
-        }
-
-        private void ゾンビーケンペイToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ゾンビーケンペイ");
-        }
-
-        private void うごく死神人形ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("うごく死神人形");
-        }
-
-        private void ヨミクグツ丙ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("ヨミクグツ・丙");
-        }
-
-        private void 赤マントToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            devilmenudataset("赤マント");
-        }
-
-
-        private void 連撃ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "連撃";
-        }
-
-        private void 雄渾撃ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "雄渾撃";
-        }
-
-        private void 大暴れToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "大暴れ";
-        }
-
-        private void 瘴毒撃ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "瘴毒撃";
-        }
-
-        private void 鷹円弾ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "鷹円弾";
-        }
-
-        private void 突進ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "突進";
-        }
-
-        private void 猛突進ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "猛突進";
-        }
-
-        private void 回し蹴りToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "回し蹴り";
-        }
-
-        private void 白兵格戦ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "白兵格戦";
-        }
-
-        private void 回転波動ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "回転波動";
-        }
-
-        private void 脳天割りToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "脳天割り";
-        }
-
-        private void 十文字斬りToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "十文字斬り";
-        }
-
-        private void 震天大雷ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "震天大雷";
-        }
-
-        private void 機銃乱射ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "機銃乱射";
-        }
-
-        private void 機銃速射ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "機銃速射";
-        }
-
-        private void 銃撃ToolStripMenuItem1_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "銃撃";
-        }
-
-        private void アギToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "アギ";
-        }
-
-        private void アギダインToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "アギダイン";
-        }
-
-        private void マハラギToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マハ・ラギ";
-        }
-
-        private void マハラギダインToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マハ・ラギダイン";
-        }
-
-        private void アギラティToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "アギ・ラティ";
-        }
-
-        private void ファイアブレスToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ファイアブレス";
-        }
-
-        private void 地獄の業火ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "地獄の業火";
-        }
-
-        private void 紅蓮忠義斬ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "紅蓮忠義斬";
-        }
-
-        private void 大紅蓮忠義斬ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "大紅蓮忠義斬";
-        }
-
-        private void 極紅蓮忠義斬ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "極紅蓮忠義斬";
-        }
-
-        private void ブフToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ブフ";
-        }
-
-        private void ブフダインToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ブフダイン";
-        }
-
-        private void マハブフToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マハ・ブフ";
-        }
-
-        private void マハブフダインToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マハ・ブフダイン";
-        }
-
-        private void ブフラティToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ブフ・ラティ";
-        }
-
-        private void 絶対零度ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "絶対零度";
-        }
-
-        private void コキュートスToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "コキュートス";
-        }
-
-        private void 銀氷忠義斬ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "銀氷忠義斬";
-        }
-
-        private void 大銀氷忠義斬ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "大銀氷忠義斬";
-        }
-
-        private void 極銀氷忠義斬ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "極銀氷忠義斬";
-        }
-
-        private void ジオToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ジオ";
-        }
-
-        private void ジオダインToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ジオダイン";
-        }
-
-        private void マハジオToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マハ・ジオ";
-        }
-
-        private void マハジオダインToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マハ・ジオダイン";
-        }
-
-        private void ジオラティToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ジオ・ラティ";
-        }
-
-        private void ショックウェーブToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ショックウェーブ";
-        }
-
-        private void 大放電ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "大放電";
-        }
-
-        private void 雷電忠義突ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "雷電忠義突";
-        }
-
-        private void 大雷電忠義突ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "大雷電忠義突";
-        }
-
-        private void 極雷電忠義突ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "極雷電忠義突";
-        }
-
-        private void ザンToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ザン";
-        }
-
-        private void ザンダインToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ザンダイン";
-        }
-
-        private void マハザンToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マハ・ザン";
-        }
-
-        private void マハザンダインToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マハ・ザンダイン";
-        }
-
-        private void ザンラティToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ザン・ラティ";
-        }
-
-        private void 真空刃ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "真空刃";
-        }
-
-        private void テンペストToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "テンペスト";
-        }
-
-        private void 疾風忠義突ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "疾風忠義突";
-        }
-
-        private void 大疾風忠義突ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "大疾風忠義突";
-        }
-
-        private void 極疾風忠義突ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "極疾風忠義突";
-        }
-
-        private void ムドToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ムド";
-        }
-
-        private void マハムドToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マハ・ムド";
-        }
-
-        private void マハムドオンToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マハ・ムドオン";
-        }
-
-        private void 外法忠義壊ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "外法忠義壊";
-        }
-
-        private void 大外法忠義壊ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "大外法忠義壊";
-        }
-
-        private void 極外法忠義壊ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "極外法忠義壊";
-        }
-
-        private void 死亡告知ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "死亡告知";
-        }
-
-        private void 永眠の誘いToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "永眠の誘い";
-        }
-
-        private void マリンカリンToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マリンカリン";
-        }
-
-        private void ドルミナーToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ドルミナー";
-        }
-
-        private void プリンパToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "プリンパ";
-        }
-
-        private void マカジャマToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マカジャマ";
-        }
-
-        private void ペトラToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ペトラ";
-        }
-
-        private void 錯乱の奇声ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "錯乱の奇声";
-        }
-
-        private void たたり艶電ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "たたり艶電";
-        }
-
-        private void メギドToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "メギド";
-        }
-
-        private void たたり生唾ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "たたり生唾";
-        }
-
-        private void メギドラオンToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "メギドラオン";
-        }
-
-        private void 浸食ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "浸食";
-        }
-
-        private void ディアToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ディア";
-        }
-
-        private void ディアラマToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ディアラマ";
-        }
-
-        private void ディアラハンToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ディアラハン";
-        }
-
-        private void メディアToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "メ・ディア";
-        }
-
-        private void メディアラマToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "メ・ディアラマ";
-        }
-
-        private void 克己弁明ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "克己弁明";
-        }
-
-        private void ディアオーラToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ディアオーラ";
-        }
-
-        private void 至福のひとときToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "至福のひととき";
-        }
-
-        private void パトラToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "パトラ";
-        }
-
-        private void リカームToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "リカーム";
-        }
-
-        private void サマリカームToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "サマリカーム";
-        }
-
-        private void タルカジャToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "タル・カジャ";
-        }
-
-        private void タルカジャオンToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "タル・カジャオン";
-        }
-
-        private void マカカジャToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マカ・カジャ";
-        }
-
-        private void マカカジャオンToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マカ・カジャオン";
-        }
-
-        private void ラクカジャToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ラク・カジャ";
-        }
-
-        private void ラクカジャオンToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "ラク・カジャオン";
-        }
-
-        private void 雄叫びToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "雄叫び";
-        }
-
-        private void デカジャToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "デ・カジャ";
-        }
-
-        private void テトラカーンToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "テトラカーン";
-        }
-
-        private void 紅蓮の壁ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "紅蓮の壁";
-        }
-
-        private void 紅蓮の結界ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "紅蓮の結界";
-        }
-
-        private void 銀氷の壁ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "銀氷の壁";
-        }
-
-        private void 銀氷の結界ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "銀氷の結界";
-        }
-
-        private void 雷電の壁ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "雷電の壁";
-        }
-
-        private void 雷電の結界ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "雷電の結界";
-        }
-
-        private void 疾風の壁ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "疾風の壁";
-        }
-
-        private void 疾風の結界ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "疾風の結界";
-        }
-
-        private void 蛮力の壁ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "蛮力の壁";
-        }
-
-        private void 蛮力の結界ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "蛮力の結界";
-        }
-
-        private void 外法の壁ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "外法の壁";
-        }
-
-        private void 外法の結界ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "外法の結界";
-        }
-
-        private void 精神の壁ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "精神の壁";
-        }
-
-        private void 紅蓮券ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "紅蓮剣";
-        }
-
-        private void 紅蓮真剣ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "紅蓮真剣";
-        }
-
-        private void 銀氷剣ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "銀氷剣";
-        }
-
-        private void 銀氷真剣ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "銀氷真剣";
-        }
-
-        private void 雷電剣ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "雷電剣";
-        }
-
-        private void 雷電真剣ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "雷電真剣";
-        }
-
-        private void 疾風剣ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "疾風剣";
-        }
-
-        private void 疾風真剣ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "疾風真剣";
-        }
-
-        private void 外法剣ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "外法剣";
-        }
-
-        private void 外法真剣ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "外法真剣";
-        }
-
-        private void 拡散弾ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "拡散弾";
-        }
-
-        private void メタル弾ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "メタル弾";
-        }
-
-        private void マグナム弾ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "マグナム弾";
-        }
-
-        private void 火炎弾ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "火炎弾";
-        }
-
-        private void 氷結弾ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "氷結弾";
-        }
-
-        private void 電撃弾ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "電撃弾";
-        }
-
-        private void 衝撃弾ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "衝撃弾";
-        }
-
-        private void 呪殺弾ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "呪殺弾";
-        }
-
-        private void メギドファイアToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            this.sc_bt_skill.Text = "メギドファイア";
-        }
-
-        private void 悪魔一覧ToolStripMenuItem_Click(object sender, System.EventArgs e) {
-            if(this.child_devil == null || child_devil.IsDisposed) {
-                this.child_devil = new devillist();
-                this.child_devil.po_base = this;
-                AddOwnedForm(this.child_devil);
-                this.child_devil.Show();
-            }
+namespace SolleRa
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using Microsoft.VisualBasic;
+
+    public partial class quatatorGoumaden : Form
+    {
+        /// <summary>
+        /// Only the katana combo and picture start visible; spear and axe ones start hidden.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager manager = new System.ComponentModel.ComponentResourceManager(typeof(quatatorGoumaden));
+            this.tabControl1 = new TabControl();
+            this.合体試験 = new TabPage();
+            this.button1 = new Button();
+            this.groupBox1 = new GroupBox();
+            this.sum_result = new Label();
+            this.label4 = new Label();
+            this.mat_list2 = new Button();
+            this.mat_list1 = new Button();
+            this.label2 = new Label();
+            this.sum_devil_b = new TextBox();
+            this.label1 = new Label();
+            this.sum_devil_a = new TextBox();
+            this.pictureBox1 = new PictureBox();
+            this.pictureBox2 = new PictureBox();
+            this.逆引悪魔合体 = new TabPage();
+            this.label10 = new Label();
+            this.label9 = new Label();
+            this.res_veiw = new TextBox();
+            this.tv_res = new TreeView();
+            this.button4 = new Button();
+            this.label5 = new Label();
+            this.res_list2 = new Button();
+            this.res_mat_devil = new TextBox();
+            this.res_list1 = new Button();
+            this.label3 = new Label();
+            this.res_devil = new TextBox();
+            this.tabPage1 = new TabPage();
+            this.search_list = new ListView();
+            this.columnHeader1 = new ColumnHeader();
+            this.columnHeader2 = new ColumnHeader();
+            this.columnHeader3 = new ColumnHeader();
+            this.search_btn = new Button();
+            this.omoide_skill = new ComboBox();
+            this.uni_skill = new ComboBox();
+            this.btl_skill_btn = new Button();
+            this.groupBox2 = new GroupBox();
+            this.suc_check04 = new CheckBox();
+            this.suc_check03 = new CheckBox();
+            this.suc_check02 = new CheckBox();
+            this.suc_check01 = new CheckBox();
+            this.label8 = new Label();
+            this.label7 = new Label();
+            this.label6 = new Label();
+            this.sc_bt_skill = new TextBox();
+            this.tabPage2 = new TabPage();
+            this.tr_ken = new TreeView();
+            this.c_hiyou = new Label();
+            this.c_sozai4 = new Label();
+            this.c_sozai2 = new Label();
+            this.c_sozai3 = new Label();
+            this.c_sozai1 = new Label();
+            this.label30 = new Label();
+            this.label28 = new Label();
+            this.label27 = new Label();
+            this.label26 = new Label();
+            this.label25 = new Label();
+            this.s_biko = new Label();
+            this.s_psvkoka = new Label();
+            this.s_psv = new Label();
+            this.label21 = new Label();
+            this.s_para = new Label();
+            this.s_atack = new Label();
+            this.s_type = new Label();
+            this.s_name = new Label();
+            this.label16 = new Label();
+            this.label15 = new Label();
+            this.label14 = new Label();
+            this.label13 = new Label();
+            this.label12 = new Label();
+            this.label11 = new Label();
+            this.onocomb = new ComboBox();
+            this.yaricomb = new ComboBox();
+            this.katanacomb = new ComboBox();
+            this.pic_katana = new PictureBox();
+            this.groupBox3 = new GroupBox();
+            this.ono_btn = new RadioButton();
+            this.yari_btn = new RadioButton();
+            this.katana_btn = new RadioButton();
+            this.pic_ono = new PictureBox();
+            this.pic_yari = new PictureBox();
+            this.pictureBox4 = new PictureBox();
+            this.pictureBox3 = new PictureBox();
+            this.menuStrip1 = new MenuStrip();
+            this.設定ToolStripMenuItem = new ToolStripMenuItem();
+            this.悪魔一覧ToolStripMenuItem = new ToolStripMenuItem();
+            this.aboutToolStripMenuItem = new ToolStripMenuItem();
+            this.ctn_devil_list = new ContextMenuStrip(this.components);
+            this.紅蓮ToolStripMenuItem = new ToolStripMenuItem();
+            this.オンモラキToolStripMenuItem = new ToolStripMenuItem();
+            this.エンクToolStripMenuItem = new ToolStripMenuItem();
+            this.ウコバクToolStripMenuItem = new ToolStripMenuItem();
+            this.ジャックランタンToolStripMenuItem = new ToolStripMenuItem();
+            this.オルトロスToolStripMenuItem = new ToolStripMenuItem();
+            this.オシチToolStripMenuItem = new ToolStripMenuItem();
+            this.サティToolStripMenuItem = new ToolStripMenuItem();
+            this.ドゥンToolStripMenuItem = new ToolStripMenuItem();
+            this.ソロネToolStripMenuItem = new ToolStripMenuItem();
+            this.ケルベロスToolStripMenuItem = new ToolStripMenuItem();
+            this.ムスッペルToolStripMenuItem = new ToolStripMenuItem();
+            this.ブリトラToolStripMenuItem = new ToolStripMenuItem();
+            this.ヒノカグツチToolStripMenuItem = new ToolStripMenuItem();
+            this.マダToolStripMenuItem = new ToolStripMenuItem();
+            this.ベリアルToolStripMenuItem = new ToolStripMenuItem();
+            this.アスラおうToolStripMenuItem = new ToolStripMenuItem();
+            this.ルシファーToolStripMenuItem = new ToolStripMenuItem();
+            this.銀氷ToolStripMenuItem = new ToolStripMenuItem();
+            this.ガキToolStripMenuItem = new ToolStripMenuItem();
+            this.チョウケシンToolStripMenuItem = new ToolStripMenuItem();
+            this.ジャックフロストToolStripMenuItem = new ToolStripMenuItem();
+            this.アズミToolStripMenuItem = new ToolStripMenuItem();
+            this.パピルサグToolStripMenuItem = new ToolStripMenuItem();
+            this.ジュボッコToolStripMenuItem = new ToolStripMenuItem();
+            this.アルラウネToolStripMenuItem = new ToolStripMenuItem();
+            this.ブラックウーズToolStripMenuItem = new ToolStripMenuItem();
+            this.オオクニヌシToolStripMenuItem = new ToolStripMenuItem();
+            this.ライホーくんToolStripMenuItem = new ToolStripMenuItem();
+            this.ナーガラジャToolStripMenuItem = new ToolStripMenuItem();
+            this.セイリュウToolStripMenuItem = new ToolStripMenuItem();
+            this.タラスクToolStripMenuItem = new ToolStripMenuItem();
+            this.オオヤマツミToolStripMenuItem = new ToolStripMenuItem();
+            this.バジリスクToolStripMenuItem = new ToolStripMenuItem();
+            this.アラハバキToolStripMenuItem = new ToolStripMenuItem();
+            this.ヤマタノオロチToolStripMenuItem = new ToolStripMenuItem();
+            this.アリオクToolStripMenuItem = new ToolStripMenuItem();
+            this.雷電ToolStripMenuItem = new ToolStripMenuItem();
+            this.コロボックルToolStripMenuItem = new ToolStripMenuItem();
+            this.アガシオンToolStripMenuItem = new ToolStripMenuItem();
+            this.マカミToolStripMenuItem = new ToolStripMenuItem();
+            this.ライジュウToolStripMenuItem = new ToolStripMenuItem();
+            this.ツチグモToolStripMenuItem = new ToolStripMenuItem();
+            this.ナンディToolStripMenuItem = new ToolStripMenuItem();
+            this.オボログルマToolStripMenuItem = new ToolStripMenuItem();
+            this.ヌエToolStripMenuItem = new ToolStripMenuItem();
+            this.パールヴァティToolStripMenuItem = new ToolStripMenuItem();
+            this.ミシャグジさまToolStripMenuItem = new ToolStripMenuItem();
+            this.オオミツヌToolStripMenuItem = new ToolStripMenuItem();
+            this.キュベレToolStripMenuItem = new ToolStripMenuItem();
+            this.トールToolStripMenuItem = new ToolStripMenuItem();
+            this.バロンToolStripMenuItem = new ToolStripMenuItem();
+            this.コウリュウToolStripMenuItem = new ToolStripMenuItem();
+            this.アスタロトToolStripMenuItem = new ToolStripMenuItem();
+            this.ヴィシュヌToolStripMenuItem = new ToolStripMenuItem();
+            this.疾風ToolStripMenuItem = new ToolStripMenuItem();
+            this.ポルターガイストToolStripMenuItem = new ToolStripMenuItem();
+            this.エンジェルToolStripMenuItem = new ToolStripMenuItem();
+            this.モーショボーToolStripMenuItem = new ToolStripMenuItem();
+            this.アークエンジェルToolStripMenuItem = new ToolStripMenuItem();
+            this.アンズーToolStripMenuItem = new ToolStripMenuItem();
+            this.パワーToolStripMenuItem = new ToolStripMenuItem();
+            this.ホウホウToolStripMenuItem = new ToolStripMenuItem();
+            this.ドミニオンToolStripMenuItem = new ToolStripMenuItem();
+            this.ペクヨンToolStripMenuItem = new ToolStripMenuItem();
+            this.イチモクレンToolStripMenuItem = new ToolStripMenuItem();
+            this.クラマテングToolStripMenuItem = new ToolStripMenuItem();
+            this.ヒトコトヌシToolStripMenuItem = new ToolStripMenuItem();
+            this.デカラビアToolStripMenuItem = new ToolStripMenuItem();
+            this.サンダルフォンToolStripMenuItem = new ToolStripMenuItem();
+            this.オファニムToolStripMenuItem = new ToolStripMenuItem();
+            this.カマエルToolStripMenuItem = new ToolStripMenuItem();
+            this.メタトロンToolStripMenuItem = new ToolStripMenuItem();
+            this.蛮力ToolStripMenuItem = new ToolStripMenuItem();
+            this.スライムToolStripMenuItem = new ToolStripMenuItem();
+            this.オバリヨンToolStripMenuItem = new ToolStripMenuItem();
+            this.トゥルダクToolStripMenuItem = new ToolStripMenuItem();
+            this.ナタクToolStripMenuItem = new ToolStripMenuItem();
+            this.オニToolStripMenuItem = new ToolStripMenuItem();
+            this.ラミアToolStripMenuItem = new ToolStripMenuItem();
+            this.ゴズキToolStripMenuItem = new ToolStripMenuItem();
+            this.メズキToolStripMenuItem = new ToolStripMenuItem();
+            this.ヨシツネToolStripMenuItem = new ToolStripMenuItem();
+            this.チェルノボグToolStripMenuItem = new ToolStripMenuItem();
+            this.ヨモツイクサToolStripMenuItem = new ToolStripMenuItem();
+            this.クーフーリンToolStripMenuItem = new ToolStripMenuItem();
+            this.トリグラフToolStripMenuItem = new ToolStripMenuItem();
+            this.ラクシャーサToolStripMenuItem = new ToolStripMenuItem();
+            this.アタバクToolStripMenuItem = new ToolStripMenuItem();
+            this.ショウテンToolStripMenuItem = new ToolStripMenuItem();
+            this.ジークフリードToolStripMenuItem = new ToolStripMenuItem();
+            this.フェンリルToolStripMenuItem = new ToolStripMenuItem();
+            this.スサノオToolStripMenuItem = new ToolStripMenuItem();
+            this.マハカーラToolStripMenuItem = new ToolStripMenuItem();
+            this.シヴァToolStripMenuItem = new ToolStripMenuItem();
+            this.マサカドToolStripMenuItem = new ToolStripMenuItem();
+            this.外法ToolStripMenuItem = new ToolStripMenuItem();
+            this.イヌガミToolStripMenuItem = new ToolStripMenuItem();
+            this.ザントマンToolStripMenuItem = new ToolStripMenuItem();
+            this.アルプToolStripMenuItem = new ToolStripMenuItem();
+            this.モコイToolStripMenuItem = new ToolStripMenuItem();
+            this.リリムToolStripMenuItem = new ToolStripMenuItem();
+            this.オキクムシToolStripMenuItem = new ToolStripMenuItem();
+            this.グールToolStripMenuItem = new ToolStripMenuItem();
+            this.ウタイガイコツToolStripMenuItem = new ToolStripMenuItem();
+            this.ジョロウグモToolStripMenuItem = new ToolStripMenuItem();
+            this.ネビロスToolStripMenuItem = new ToolStripMenuItem();
+            this.ガシャドクロToolStripMenuItem = new ToolStripMenuItem();
+            this.インキュバスToolStripMenuItem = new ToolStripMenuItem();
+            this.アルケニーToolStripMenuItem = new ToolStripMenuItem();
+            this.じゃあくフロストToolStripMenuItem = new ToolStripMenuItem();
+            this.ランダToolStripMenuItem = new ToolStripMenuItem();
+            this.マーラToolStripMenuItem = new ToolStripMenuItem();
+            this.リリスToolStripMenuItem = new ToolStripMenuItem();
+            this.モトToolStripMenuItem = new ToolStripMenuItem();
+            this.ベルゼブブToolStripMenuItem = new ToolStripMenuItem();
+            this.技芸ToolStripMenuItem = new ToolStripMenuItem();
+            this.ピクシーToolStripMenuItem = new ToolStripMenuItem();
+            this.タムリンToolStripMenuItem = new ToolStripMenuItem();
+            this.セルケトToolStripMenuItem = new ToolStripMenuItem();
+            this.ブロブToolStripMenuItem = new ToolStripMenuItem();
+            this.リャナンシーToolStripMenuItem = new ToolStripMenuItem();
+            this.イッポンダタラToolStripMenuItem = new ToolStripMenuItem();
+            this.レギオンToolStripMenuItem = new ToolStripMenuItem();
+            this.ネコマタToolStripMenuItem = new ToolStripMenuItem();
+            this.トートToolStripMenuItem = new ToolStripMenuItem();
+            this.オベロンToolStripMenuItem = new ToolStripMenuItem();
+            this.ティターニアToolStripMenuItem = new ToolStripMenuItem();
+            this.ナガスネヒコToolStripMenuItem = new ToolStripMenuItem();
+            this.アビヒコToolStripMenuItem = new ToolStripMenuItem();
+            this.ハイピクシーToolStripMenuItem = new ToolStripMenuItem();
+            this.アマツミカボシToolStripMenuItem = new ToolStripMenuItem();
+            this.スカアハToolStripMenuItem = new ToolStripMenuItem();
+            this.クダンToolStripMenuItem = new ToolStripMenuItem();
+            this.トウテツToolStripMenuItem = new ToolStripMenuItem();
+            this.フツヌシToolStripMenuItem = new ToolStripMenuItem();
+            this.ベルフェゴールToolStripMenuItem = new ToolStripMenuItem();
+            this.精霊ToolStripMenuItem = new ToolStripMenuItem();
+            this.アーシーズToolStripMenuItem = new ToolStripMenuItem();
+            this.エアロスToolStripMenuItem = new ToolStripMenuItem();
+            this.アクアンズToolStripMenuItem = new ToolStripMenuItem();
+            this.フレイミーズToolStripMenuItem = new ToolStripMenuItem();
+            this.シルフToolStripMenuItem = new ToolStripMenuItem();
+            this.ウンディーネToolStripMenuItem = new ToolStripMenuItem();
+            this.御霊ToolStripMenuItem = new ToolStripMenuItem();
+            this.アラミタマToolStripMenuItem = new ToolStripMenuItem();
+            this.ニギミタマToolStripMenuItem = new ToolStripMenuItem();
+            this.クシミタマToolStripMenuItem = new ToolStripMenuItem();
+            this.サキミタマToolStripMenuItem = new ToolStripMenuItem();
+            this.魔人ToolStripMenuItem = new ToolStripMenuItem();
+            this.ビンボウガミToolStripMenuItem = new ToolStripMenuItem();
+            this.アリスToolStripMenuItem = new ToolStripMenuItem();
+            this.ホワイトライダーToolStripMenuItem = new ToolStripMenuItem();
+            this.レッドライダーToolStripMenuItem = new ToolStripMenuItem();
+            this.ヤクビョウガミToolStripMenuItem = new ToolStripMenuItem();
+            this.ブラックライダーToolStripMenuItem = new ToolStripMenuItem();
+            this.ペイルライダーToolStripMenuItem = new ToolStripMenuItem();
+            this.禍津ToolStripMenuItem = new ToolStripMenuItem();
+            this.ゾンビーToolStripMenuItem = new ToolStripMenuItem();
+            this.レディゾンビーToolStripMenuItem = new ToolStripMenuItem();
+            this.ヨミクグツ甲ToolStripMenuItem = new ToolStripMenuItem();
+            this.ヨミクグツ乙ToolStripMenuItem = new ToolStripMenuItem();
+            this.ゾンビージュンサToolStripMenuItem = new ToolStripMenuItem();
+            this.うごく外国人形ToolStripMenuItem = new ToolStripMenuItem();
+            this.ヒルコToolStripMenuItem = new ToolStripMenuItem();
+            this.ゾンビーケンペイToolStripMenuItem = new ToolStripMenuItem();
+            this.うごく死神人形ToolStripMenuItem = new ToolStripMenuItem();
+            this.ヨミクグツ丙ToolStripMenuItem = new ToolStripMenuItem();
+            this.赤マントToolStripMenuItem = new ToolStripMenuItem();
+            this.ctn_battle_skill = new ContextMenuStrip(this.components);
+            this.物理ToolStripMenuItem = new ToolStripMenuItem();
+            this.連撃ToolStripMenuItem = new ToolStripMenuItem();
+            this.雄渾撃ToolStripMenuItem = new ToolStripMenuItem();
+            this.大暴れToolStripMenuItem = new ToolStripMenuItem();
+            this.瘴毒撃ToolStripMenuItem = new ToolStripMenuItem();
+            this.鷹円弾ToolStripMenuItem = new ToolStripMenuItem();
+            this.突進ToolStripMenuItem = new ToolStripMenuItem();
+            this.猛突進ToolStripMenuItem = new ToolStripMenuItem();
+            this.回し蹴りToolStripMenuItem = new ToolStripMenuItem();
+            this.白兵格戦ToolStripMenuItem = new ToolStripMenuItem();
+            this.回転波動ToolStripMenuItem = new ToolStripMenuItem();
+            this.合体技ToolStripMenuItem = new ToolStripMenuItem();
+            this.脳天割りToolStripMenuItem = new ToolStripMenuItem();
+            this.十文字斬りToolStripMenuItem = new ToolStripMenuItem();
+            this.震天大雷ToolStripMenuItem = new ToolStripMenuItem();
+            this.銃撃ToolStripMenuItem = new ToolStripMenuItem();
+            this.機銃乱射ToolStripMenuItem = new ToolStripMenuItem();
+            this.機銃速射ToolStripMenuItem = new ToolStripMenuItem();
+            this.銃撃ToolStripMenuItem1 = new ToolStripMenuItem();
+            this.火炎ToolStripMenuItem = new ToolStripMenuItem();
+            this.アギToolStripMenuItem = new ToolStripMenuItem();
+            this.アギダインToolStripMenuItem = new ToolStripMenuItem();
+            this.マハラギToolStripMenuItem = new ToolStripMenuItem();
+            this.マハラギダインToolStripMenuItem = new ToolStripMenuItem();
+            this.アギラティToolStripMenuItem = new ToolStripMenuItem();
+            this.ファイアブレスToolStripMenuItem = new ToolStripMenuItem();
+            this.地獄の業火ToolStripMenuItem = new ToolStripMenuItem();
+            this.合体技ToolStripMenuItem1 = new ToolStripMenuItem();
+            this.紅蓮忠義斬ToolStripMenuItem = new ToolStripMenuItem();
+            this.大紅蓮忠義斬ToolStripMenuItem = new ToolStripMenuItem();
+            this.極紅蓮忠義斬ToolStripMenuItem = new ToolStripMenuItem();
+            this.氷結ToolStripMenuItem = new ToolStripMenuItem();
+            this.ブフToolStripMenuItem = new ToolStripMenuItem();
+            this.ブフダインToolStripMenuItem = new ToolStripMenuItem();
+            this.マハブフToolStripMenuItem = new ToolStripMenuItem();
+            this.マハブフダインToolStripMenuItem = new ToolStripMenuItem();
+            this.ブフラティToolStripMenuItem = new ToolStripMenuItem();
+            this.絶対零度ToolStripMenuItem = new ToolStripMenuItem();
+            this.コキュートスToolStripMenuItem = new ToolStripMenuItem();
+            this.合体技ToolStripMenuItem2 = new ToolStripMenuItem();
+            this.銀氷忠義斬ToolStripMenuItem = new ToolStripMenuItem();
+            this.大銀氷忠義斬ToolStripMenuItem = new ToolStripMenuItem();
+            this.極銀氷忠義斬ToolStripMenuItem = new ToolStripMenuItem();
+            this.電撃ToolStripMenuItem = new ToolStripMenuItem();
+            this.ジオToolStripMenuItem = new ToolStripMenuItem();
+            this.ジオダインToolStripMenuItem = new ToolStripMenuItem();
+            this.マハジオToolStripMenuItem = new ToolStripMenuItem();
+            this.マハジオダインToolStripMenuItem = new ToolStripMenuItem();
+            this.ジオラティToolStripMenuItem = new ToolStripMenuItem();
+            this.ショックウェーブToolStripMenuItem = new ToolStripMenuItem();
+            this.大放電ToolStripMenuItem = new ToolStripMenuItem();
+            this.合体技ToolStripMenuItem3 = new ToolStripMenuItem();
+            this.雷電忠義突ToolStripMenuItem = new ToolStripMenuItem();
+            this.大雷電忠義突ToolStripMenuItem = new ToolStripMenuItem();
+            this.極雷電忠義突ToolStripMenuItem = new ToolStripMenuItem();
+            this.衝撃ToolStripMenuItem = new ToolStripMenuItem();
+            this.ザンToolStripMenuItem = new ToolStripMenuItem();
+            this.ザンダインToolStripMenuItem = new ToolStripMenuItem();
+            this.マハザンToolStripMenuItem = new ToolStripMenuItem();
+            this.マハザンダインToolStripMenuItem = new ToolStripMenuItem();
+            this.ザンラティToolStripMenuItem = new ToolStripMenuItem();
+            this.真空刃ToolStripMenuItem = new ToolStripMenuItem();
+            this.テンペストToolStripMenuItem = new ToolStripMenuItem();
+            this.合体技ToolStripMenuItem4 = new ToolStripMenuItem();
+            this.疾風忠義突ToolStripMenuItem = new ToolStripMenuItem();
+            this.大疾風忠義突ToolStripMenuItem = new ToolStripMenuItem();
+            this.極疾風忠義突ToolStripMenuItem = new ToolStripMenuItem();
+            this.呪殺ToolStripMenuItem = new ToolStripMenuItem();
+            this.ムドToolStripMenuItem = new ToolStripMenuItem();
+            this.マハムドToolStripMenuItem = new ToolStripMenuItem();
+            this.マハムドオンToolStripMenuItem = new ToolStripMenuItem();
+            this.合体技ToolStripMenuItem5 = new ToolStripMenuItem();
+            this.外法忠義壊ToolStripMenuItem = new ToolStripMenuItem();
+            this.大外法忠義壊ToolStripMenuItem = new ToolStripMenuItem();
+            this.極外法忠義壊ToolStripMenuItem = new ToolStripMenuItem();
+            this.死亡告知ToolStripMenuItem = new ToolStripMenuItem();
+            this.永眠の誘いToolStripMenuItem = new ToolStripMenuItem();
+            this.精神ToolStripMenuItem = new ToolStripMenuItem();
+            this.マリンカリンToolStripMenuItem = new ToolStripMenuItem();
+            this.ドルミナーToolStripMenuItem = new ToolStripMenuItem();
+            this.プリンパToolStripMenuItem = new ToolStripMenuItem();
+            this.マカジャマToolStripMenuItem = new ToolStripMenuItem();
+            this.ペトラToolStripMenuItem = new ToolStripMenuItem();
+            this.錯乱の奇声ToolStripMenuItem = new ToolStripMenuItem();
+            this.たたり艶電ToolStripMenuItem = new ToolStripMenuItem();
+            this.万能ToolStripMenuItem = new ToolStripMenuItem();
+            this.メギドToolStripMenuItem = new ToolStripMenuItem();
+            this.たたり生唾ToolStripMenuItem = new ToolStripMenuItem();
+            this.合体技ToolStripMenuItem6 = new ToolStripMenuItem();
+            this.メギドラオンToolStripMenuItem = new ToolStripMenuItem();
+            this.浸食ToolStripMenuItem = new ToolStripMenuItem();
+            this.回復ToolStripMenuItem = new ToolStripMenuItem();
+            this.ディアToolStripMenuItem = new ToolStripMenuItem();
+            this.ディアラマToolStripMenuItem = new ToolStripMenuItem();
+            this.ディアラハンToolStripMenuItem = new ToolStripMenuItem();
+            this.メディアToolStripMenuItem = new ToolStripMenuItem();
+            this.メディアラマToolStripMenuItem = new ToolStripMenuItem();
+            this.克己弁明ToolStripMenuItem = new ToolStripMenuItem();
+            this.ディアオーラToolStripMenuItem = new ToolStripMenuItem();
+            this.至福のひとときToolStripMenuItem = new ToolStripMenuItem();
+            this.パトラToolStripMenuItem = new ToolStripMenuItem();
+            this.リカームToolStripMenuItem = new ToolStripMenuItem();
+            this.サマリカームToolStripMenuItem = new ToolStripMenuItem();
+            this.補助ToolStripMenuItem = new ToolStripMenuItem();
+            this.能力ＵＰToolStripMenuItem = new ToolStripMenuItem();
+            this.タルカジャToolStripMenuItem = new ToolStripMenuItem();
+            this.タルカジャオンToolStripMenuItem = new ToolStripMenuItem();
+            this.マカカジャToolStripMenuItem = new ToolStripMenuItem();
+            this.マカカジャオンToolStripMenuItem = new ToolStripMenuItem();
+            this.ラクカジャToolStripMenuItem = new ToolStripMenuItem();
+            this.ラクカジャオンToolStripMenuItem = new ToolStripMenuItem();
+            this.雄叫びToolStripMenuItem = new ToolStripMenuItem();
+            this.デカジャToolStripMenuItem = new ToolStripMenuItem();
+            this.属性補助ToolStripMenuItem = new ToolStripMenuItem();
+            this.テトラカーンToolStripMenuItem = new ToolStripMenuItem();
+            this.紅蓮の壁ToolStripMenuItem = new ToolStripMenuItem();
+            this.紅蓮の結界ToolStripMenuItem = new ToolStripMenuItem();
+            this.銀氷の壁ToolStripMenuItem = new ToolStripMenuItem();
+            this.銀氷の結界ToolStripMenuItem = new ToolStripMenuItem();
+            this.雷電の壁ToolStripMenuItem = new ToolStripMenuItem();
+            this.雷電の結界ToolStripMenuItem = new ToolStripMenuItem();
+            this.疾風の壁ToolStripMenuItem = new ToolStripMenuItem();
+            this.疾風の結界ToolStripMenuItem = new ToolStripMenuItem();
+            this.蛮力の壁ToolStripMenuItem = new ToolStripMenuItem();
+            this.蛮力の結界ToolStripMenuItem = new ToolStripMenuItem();
+            this.外法の壁ToolStripMenuItem = new ToolStripMenuItem();
+            this.外法の結界ToolStripMenuItem = new ToolStripMenuItem();
+            this.精神の壁ToolStripMenuItem = new ToolStripMenuItem();
+            this.合体技ToolStripMenuItem7 = new ToolStripMenuItem();
+            this.紅蓮券ToolStripMenuItem = new ToolStripMenuItem();
+            this.紅蓮真剣ToolStripMenuItem = new ToolStripMenuItem();
+            this.銀氷剣ToolStripMenuItem = new ToolStripMenuItem();
+            this.銀氷真剣ToolStripMenuItem = new ToolStripMenuItem();
+            this.雷電剣ToolStripMenuItem = new ToolStripMenuItem();
+            this.雷電真剣ToolStripMenuItem = new ToolStripMenuItem();
+            this.疾風剣ToolStripMenuItem = new ToolStripMenuItem();
+            this.疾風真剣ToolStripMenuItem = new ToolStripMenuItem();
+            this.外法剣ToolStripMenuItem = new ToolStripMenuItem();
+            this.外法真剣ToolStripMenuItem = new ToolStripMenuItem();
+            this.拡散弾ToolStripMenuItem = new ToolStripMenuItem();
+            this.メタル弾ToolStripMenuItem = new ToolStripMenuItem();
+            this.マグナム弾ToolStripMenuItem = new ToolStripMenuItem();
+            this.火炎弾ToolStripMenuItem = new ToolStripMenuItem();
+            this.氷結弾ToolStripMenuItem = new ToolStripMenuItem();
+            this.電撃弾ToolStripMenuItem = new ToolStripMenuItem();
+            this.衝撃弾ToolStripMenuItem = new ToolStripMenuItem();
+            this.呪殺弾ToolStripMenuItem = new ToolStripMenuItem();
+            this.メギドファイアToolStripMenuItem = new ToolStripMenuItem();
+            this.tabControl1.SuspendLayout();
+            this.合体試験.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((ISupportInitialize)this.pictureBox1).BeginInit();
+            ((ISupportInitialize)this.pictureBox2).BeginInit();
+            this.逆引悪魔合体.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            ((ISupportInitialize)this.pic_katana).BeginInit();
+            this.groupBox3.SuspendLayout();
+            ((ISupportInitialize)this.pic_ono).BeginInit();
+            ((ISupportInitialize)this.pic_yari).BeginInit();
+            ((ISupportInitialize)this.pictureBox4).BeginInit();
+            ((ISupportInitialize)this.pictureBox3).BeginInit();
+            this.menuStrip1.SuspendLayout();
+            this.ctn_devil_list.SuspendLayout();
+            this.ctn_battle_skill.SuspendLayout();
+            base.SuspendLayout();
+            this.tabControl1.Controls.Add(this.合体試験);
+            this.tabControl1.Controls.Add(this.逆引悪魔合体);
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Location = new System.Drawing.Point(9, 0x1a);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(0x1f3, 0x157);
+            this.tabControl1.TabIndex = 0;
+            this.合体試験.BorderStyle = BorderStyle.FixedSingle;
+            this.合体試験.Controls.Add(this.button1);
+            this.合体試験.Controls.Add(this.groupBox1);
+            this.合体試験.Controls.Add(this.mat_list2);
+            this.合体試験.Controls.Add(this.mat_list1);
+            this.合体試験.Controls.Add(this.label2);
+            this.合体試験.Controls.Add(this.sum_devil_b);
+            this.合体試験.Controls.Add(this.label1);
+            this.合体試験.Controls.Add(this.sum_devil_a);
+            this.合体試験.Controls.Add(this.pictureBox1);
+            this.合体試験.Controls.Add(this.pictureBox2);
+            this.合体試験.Location = new System.Drawing.Point(4, 0x15);
+            this.合体試験.Name = "合体試験";
+            this.合体試験.Padding = new Padding(3);
+            this.合体試験.Size = new System.Drawing.Size(0x1eb, 0x13e);
+            this.合体試験.TabIndex = 0;
+            this.合体試験.Text = "合体試験";
+            this.合体試験.UseVisualStyleBackColor = true;
+            this.合体試験.Click += new System.EventHandler(this.合体試験_Click);
+            this.button1.Location = new System.Drawing.Point(0xaf, 0x81);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(140, 0x1b);
+            this.button1.TabIndex = 4;
+            this.button1.Text = "合体実行";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.groupBox1.Controls.Add(this.sum_result);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Location = new System.Drawing.Point(0x3a, 0xd1);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(0x177, 0x36);
+            this.groupBox1.TabIndex = 8;
+            this.groupBox1.TabStop = false;
+            this.sum_result.AutoSize = true;
+            this.sum_result.Font = new System.Drawing.Font("MS UI Gothic", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
+            // Wide and tall enough for one line of Mono's larger fallback font: Mono draws no line
+            // that its label cuts, and wraps what is wider than the label.
+            this.sum_result.Location = new System.Drawing.Point(12, 20);
+            this.sum_result.MaximumSize = new System.Drawing.Size(0x15f, 0x1c);
+            this.sum_result.MinimumSize = new System.Drawing.Size(0x15f, 0x1c);
+            this.sum_result.Name = "sum_result";
+            this.sum_result.Size = new System.Drawing.Size(300, 0x15);
+            this.sum_result.TabIndex = 10;
+            this.sum_result.TextAlign = ContentAlignment.MiddleCenter;
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(0x9e, 0);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(0x35, 12);
+            this.label4.TabIndex = 7;
+            this.label4.Text = "合体結果";
+            this.mat_list2.FlatStyle = FlatStyle.Flat;
+            this.mat_list2.Location = new System.Drawing.Point(0x1b8, 0x34);
+            this.mat_list2.Name = "mat_list2";
+            this.mat_list2.Size = new System.Drawing.Size(0x13, 0x13);
+            this.mat_list2.TabIndex = 3;
+            this.mat_list2.UseVisualStyleBackColor = true;
+            this.mat_list2.Click += new System.EventHandler(this.mat_list2_Click);
+            this.mat_list1.FlatStyle = FlatStyle.Flat;
+            this.mat_list1.Location = new System.Drawing.Point(0xc1, 0x34);
+            this.mat_list1.Name = "mat_list1";
+            this.mat_list1.Size = new System.Drawing.Size(0x13, 0x13);
+            this.mat_list1.TabIndex = 1;
+            this.mat_list1.UseVisualStyleBackColor = true;
+            this.mat_list1.Click += new System.EventHandler(this.mat_list1_Click);
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(0x11a, 0x25);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(0x3d, 12);
+            this.label2.TabIndex = 3;
+            this.label2.Text = "素材悪魔B";
+            this.sum_devil_b.Location = new System.Drawing.Point(280, 0x34);
+            this.sum_devil_b.Name = "sum_devil_b";
+            this.sum_devil_b.Size = new System.Drawing.Size(0x9a, 0x13);
+            this.sum_devil_b.TabIndex = 2;
+            this.sum_devil_b.Enter += new System.EventHandler(this.sum_devil_b_Enter);
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(0x1f, 0x25);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(0x3e, 12);
+            this.label1.TabIndex = 1;
+            this.label1.Text = "素材悪魔Ａ";
+            this.sum_devil_a.Location = new System.Drawing.Point(0x21, 0x34);
+            this.sum_devil_a.Name = "sum_devil_a";
+            this.sum_devil_a.Size = new System.Drawing.Size(0x9a, 0x13);
+            this.sum_devil_a.TabIndex = 0;
+            this.sum_devil_a.Enter += new System.EventHandler(this.sum_devil_a_Enter);
+            this.pictureBox1.Image = (Image)manager.GetObject("pictureBox1.Image");
+            this.pictureBox1.Location = new System.Drawing.Point(200, 0x8a);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(0x5b, 0x41);
+            this.pictureBox1.TabIndex = 10;
+            this.pictureBox1.TabStop = false;
+            this.pictureBox2.Image = (Image)manager.GetObject("pictureBox2.Image");
+            this.pictureBox2.Location = new System.Drawing.Point(0x6b, 0x42);
+            this.pictureBox2.Name = "pictureBox2";
+            this.pictureBox2.Size = new System.Drawing.Size(0x114, 100);
+            this.pictureBox2.TabIndex = 11;
+            this.pictureBox2.TabStop = false;
+            this.逆引悪魔合体.Controls.Add(this.label10);
+            this.逆引悪魔合体.Controls.Add(this.label9);
+            this.逆引悪魔合体.Controls.Add(this.res_veiw);
+            this.逆引悪魔合体.Controls.Add(this.tv_res);
+            this.逆引悪魔合体.Controls.Add(this.button4);
+            this.逆引悪魔合体.Controls.Add(this.label5);
+            this.逆引悪魔合体.Controls.Add(this.res_list2);
+            this.逆引悪魔合体.Controls.Add(this.res_mat_devil);
+            this.逆引悪魔合体.Controls.Add(this.res_list1);
+            this.逆引悪魔合体.Controls.Add(this.label3);
+            this.逆引悪魔合体.Controls.Add(this.res_devil);
+            this.逆引悪魔合体.Location = new System.Drawing.Point(4, 0x15);
+            this.逆引悪魔合体.Name = "逆引悪魔合体";
+            this.逆引悪魔合体.Padding = new Padding(3);
+            this.逆引悪魔合体.Size = new System.Drawing.Size(0x1eb, 0x13e);
+            this.逆引悪魔合体.TabIndex = 1;
+            this.逆引悪魔合体.Text = "逆引悪魔合体";
+            this.逆引悪魔合体.UseVisualStyleBackColor = true;
+            this.label10.AutoSize = true;
+            this.label10.Location = new System.Drawing.Point(0x1b, 0xbf);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(0x8f, 12);
+            this.label10.TabIndex = 13;
+            this.label10.Text = "素材の指定は無視されます。";
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(0x10, 0xb1);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(0xa4, 12);
+            this.label9.TabIndex = 12;
+            this.label9.Text = "※精霊及び御魂作成逆引きでは";
+            this.res_veiw.Location = new System.Drawing.Point(0xbf, 0x25);
+            this.res_veiw.Name = "res_veiw";
+            this.res_veiw.Size = new System.Drawing.Size(0x11a, 0x13);
+            this.res_veiw.TabIndex = 6;
+            this.res_veiw.Enter += new System.EventHandler(this.res_veiw_Enter);
+            this.tv_res.Location = new System.Drawing.Point(0xbf, 0x3e);
+            this.tv_res.Name = "tv_res";
+            this.tv_res.Size = new System.Drawing.Size(0x11a, 250);
+            this.tv_res.TabIndex = 5;
+            this.tv_res.MouseDown += new MouseEventHandler(this.tv_res_MouseDown);
+            this.button4.Location = new System.Drawing.Point(0x12, 120);
+            this.button4.Name = "button4";
+            this.button4.Size = new System.Drawing.Size(0x9d, 0x23);
+            this.button4.TabIndex = 4;
+            this.button4.Text = "組み合わせを検索";
+            this.button4.UseVisualStyleBackColor = true;
+            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(0x10, 70);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(0x4d, 12);
+            this.label5.TabIndex = 8;
+            this.label5.Text = "指定素材悪魔";
+            this.res_list2.FlatStyle = FlatStyle.Flat;
+            this.res_list2.Location = new System.Drawing.Point(0x9c, 0x55);
+            this.res_list2.Name = "res_list2";
+            this.res_list2.Size = new System.Drawing.Size(0x13, 0x13);
+            this.res_list2.TabIndex = 3;
+            this.res_list2.UseVisualStyleBackColor = true;
+            this.res_list2.Click += new System.EventHandler(this.res_list2_Click);
+            this.res_mat_devil.Location = new System.Drawing.Point(0x12, 0x55);
+            this.res_mat_devil.Name = "res_mat_devil";
+            this.res_mat_devil.Size = new System.Drawing.Size(0x84, 0x13);
+            this.res_mat_devil.TabIndex = 2;
+            this.res_mat_devil.Enter += new System.EventHandler(this.res_mat_devil_Enter);
+            this.res_list1.FlatStyle = FlatStyle.Flat;
+            this.res_list1.Location = new System.Drawing.Point(0x9c, 0x25);
+            this.res_list1.Name = "res_list1";
+            this.res_list1.Size = new System.Drawing.Size(0x13, 0x13);
+            this.res_list1.TabIndex = 1;
+            this.res_list1.UseVisualStyleBackColor = true;
+            this.res_list1.Click += new System.EventHandler(this.res_list1_Click);
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(0x10, 0x16);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(0x4d, 12);
+            this.label3.TabIndex = 1;
+            this.label3.Text = "作成予定悪魔";
+            this.res_devil.Location = new System.Drawing.Point(0x12, 0x25);
+            this.res_devil.Name = "res_devil";
+            this.res_devil.Size = new System.Drawing.Size(0x84, 0x13);
+            this.res_devil.TabIndex = 0;
+            this.res_devil.Enter += new System.EventHandler(this.res_devil_Enter);
+            this.tabPage1.Controls.Add(this.search_list);
+            this.tabPage1.Controls.Add(this.search_btn);
+            this.tabPage1.Controls.Add(this.omoide_skill);
+            this.tabPage1.Controls.Add(this.uni_skill);
+            this.tabPage1.Controls.Add(this.btl_skill_btn);
+            this.tabPage1.Controls.Add(this.groupBox2);
+            this.tabPage1.Controls.Add(this.label8);
+            this.tabPage1.Controls.Add(this.label7);
+            this.tabPage1.Controls.Add(this.label6);
+            this.tabPage1.Controls.Add(this.sc_bt_skill);
+            this.tabPage1.Location = new System.Drawing.Point(4, 0x15);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Size = new System.Drawing.Size(0x1eb, 0x13e);
+            this.tabPage1.TabIndex = 2;
+            this.tabPage1.Text = "悪魔検索";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            this.tabPage1.Enter += new System.EventHandler(this.tabPage1_Enter);
+            // Mono raises no Enter for a page when its tab is selected; showing the page does the same.
+            this.tabPage1.VisibleChanged += new System.EventHandler(this.tabPage1_Enter);
+            this.search_list.Columns.AddRange(new ColumnHeader[] { this.columnHeader1, this.columnHeader2, this.columnHeader3 });
+            this.search_list.FullRowSelect = true;
+            this.search_list.GridLines = true;
+            this.search_list.Location = new System.Drawing.Point(0xd1, 0x12);
+            this.search_list.Name = "search_list";
+            this.search_list.Size = new System.Drawing.Size(0x10b, 290);
+            this.search_list.TabIndex = 6;
+            this.search_list.UseCompatibleStateImageBehavior = false;
+            this.search_list.View = View.Details;
+            this.columnHeader1.Text = "管属";
+            this.columnHeader1.Width = 0x2f;
+            this.columnHeader2.Text = "Lv";
+            this.columnHeader2.Width = 0x25;
+            this.columnHeader3.Text = "名前";
+            this.columnHeader3.Width = 160;
+            this.search_btn.Location = new System.Drawing.Point(0x16, 0x115);
+            this.search_btn.Name = "search_btn";
+            this.search_btn.Size = new System.Drawing.Size(0xab, 0x1f);
+            this.search_btn.TabIndex = 5;
+            this.search_btn.Text = "検索開始";
+            this.search_btn.UseVisualStyleBackColor = true;
+            this.search_btn.Click += new System.EventHandler(this.search_btn_Click);
+            this.omoide_skill.FormattingEnabled = true;
+            this.omoide_skill.Items.AddRange(new object[] { 
+                "", "一分の活泉", "二分の活泉", "三分の活泉", "火炎高揚", "氷結高揚", "電撃高揚", "衝撃高揚", "回復高揚", "付着高揚", "火炎半減", "氷結半減", "電撃半減", "衝撃半減", "物理半減", "呪殺半減", 
+                "精神半減", "即死半減", "即死無効", "力のチャクラ", "魔のチャクラ", "耐のチャクラ", "運のチャクラ", "アグニ開眼", "吸魔", "魔脈高揚", "ファイの時報", "一か八か", "気まぐれ会心", "月夜狂", "食いしばり", "報復の狼煙", 
+                "死なばもろとも", "逃走加速", "経験豊穣", "見覚えの成長", "医術の心得", "気まぐれ医術", "ゼニガットメン", "ヒロ右衛門", "シニソウ・オーラ", "高嶺の魂", "迷子無効", "大魔王の加護", "帝都の逆鱗", "気まぐれカポーテ", "豪傑の転心", "魔弾の射手", 
+                "破壊神のゆえつ"
+             });
+            this.omoide_skill.Location = new System.Drawing.Point(0x13, 80);
+            this.omoide_skill.Name = "omoide_skill";
+            this.omoide_skill.Size = new System.Drawing.Size(0xaf, 20);
+            this.omoide_skill.TabIndex = 2;
+            this.omoide_skill.Enter += new System.EventHandler(this.omoide_skill_Enter);
+            this.uni_skill.FormattingEnabled = true;
+            this.uni_skill.Items.AddRange(new object[] { "", "インネンオーラ", "高嶺の花" });
+            this.uni_skill.Location = new System.Drawing.Point(0x13, 130);
+            this.uni_skill.Name = "uni_skill";
+            this.uni_skill.Size = new System.Drawing.Size(0xaf, 20);
+            this.uni_skill.TabIndex = 3;
+            this.uni_skill.Enter += new System.EventHandler(this.uni_skill_Enter);
+            this.btl_skill_btn.FlatStyle = FlatStyle.Flat;
+            this.btl_skill_btn.Location = new System.Drawing.Point(0xaf, 0x21);
+            this.btl_skill_btn.Name = "btl_skill_btn";
+            this.btl_skill_btn.Size = new System.Drawing.Size(0x13, 0x13);
+            this.btl_skill_btn.TabIndex = 1;
+            this.btl_skill_btn.UseVisualStyleBackColor = true;
+            this.btl_skill_btn.Click += new System.EventHandler(this.btl_skill_btn_Click);
+            this.groupBox2.Controls.Add(this.suc_check04);
+            this.groupBox2.Controls.Add(this.suc_check03);
+            this.groupBox2.Controls.Add(this.suc_check02);
+            this.groupBox2.Controls.Add(this.suc_check01);
+            this.groupBox2.Location = new System.Drawing.Point(0x13, 0xa5);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(0xaf, 0x68);
+            this.groupBox2.TabIndex = 4;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "継承可能タイプ";
+            this.suc_check04.AutoSize = true;
+            this.suc_check04.Location = new System.Drawing.Point(0x11, 0x54);
+            this.suc_check04.Name = "suc_check04";
+            this.suc_check04.Size = new System.Drawing.Size(0x6c, 0x10);
+            this.suc_check04.TabIndex = 3;
+            this.suc_check04.Text = "鷹円弾継承可能";
+            this.suc_check04.UseVisualStyleBackColor = true;
+            this.suc_check03.AutoSize = true;
+            this.suc_check03.Location = new System.Drawing.Point(0x11, 0x3e);
+            this.suc_check03.Name = "suc_check03";
+            this.suc_check03.Size = new System.Drawing.Size(0x89, 0x10);
+            this.suc_check03.TabIndex = 2;
+            this.suc_check03.Text = "打撃系スキル継承可能";
+            this.suc_check03.UseVisualStyleBackColor = true;
+            this.suc_check02.AutoSize = true;
+            this.suc_check02.Location = new System.Drawing.Point(0x11, 40);
+            this.suc_check02.Name = "suc_check02";
+            this.suc_check02.Size = new System.Drawing.Size(0x89, 0x10);
+            this.suc_check02.TabIndex = 1;
+            this.suc_check02.Text = "突撃系スキル継承可能";
+            this.suc_check02.UseVisualStyleBackColor = true;
+            this.suc_check01.AutoSize = true;
+            this.suc_check01.Location = new System.Drawing.Point(0x11, 0x12);
+            this.suc_check01.Name = "suc_check01";
+            this.suc_check01.Size = new System.Drawing.Size(0x63, 0x10);
+            this.suc_check01.TabIndex = 0;
+            this.suc_check01.Text = "ブレス継承可能";
+            this.suc_check01.UseVisualStyleBackColor = true;
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(0x11, 0x73);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(0x5e, 12);
+            this.label8.TabIndex = 4;
+            this.label8.Text = "捜査用固有スキル";
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(0x15, 0x41);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(0x44, 12);
+            this.label7.TabIndex = 2;
+            this.label7.Text = "思い出スキル";
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(0x11, 0x12);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(0x46, 12);
+            this.label6.TabIndex = 1;
+            this.label6.Text = "戦闘用スキル";
+            this.sc_bt_skill.Location = new System.Drawing.Point(0x13, 0x21);
+            this.sc_bt_skill.Name = "sc_bt_skill";
+            this.sc_bt_skill.Size = new System.Drawing.Size(0x94, 0x13);
+            this.sc_bt_skill.TabIndex = 0;
+            this.sc_bt_skill.Enter += new System.EventHandler(this.sc_bt_skill_Enter);
+            this.tabPage2.Controls.Add(this.tr_ken);
+            this.tabPage2.Controls.Add(this.c_hiyou);
+            this.tabPage2.Controls.Add(this.c_sozai4);
+            this.tabPage2.Controls.Add(this.c_sozai2);
+            this.tabPage2.Controls.Add(this.c_sozai3);
+            this.tabPage2.Controls.Add(this.c_sozai1);
+            this.tabPage2.Controls.Add(this.label30);
+            this.tabPage2.Controls.Add(this.label28);
+            this.tabPage2.Controls.Add(this.label27);
+            this.tabPage2.Controls.Add(this.label26);
+            this.tabPage2.Controls.Add(this.label25);
+            this.tabPage2.Controls.Add(this.s_biko);
+            this.tabPage2.Controls.Add(this.s_psvkoka);
+            this.tabPage2.Controls.Add(this.s_psv);
+            this.tabPage2.Controls.Add(this.label21);
+            this.tabPage2.Controls.Add(this.s_para);
+            this.tabPage2.Controls.Add(this.s_atack);
+            this.tabPage2.Controls.Add(this.s_type);
+            this.tabPage2.Controls.Add(this.s_name);
+            this.tabPage2.Controls.Add(this.label16);
+            this.tabPage2.Controls.Add(this.label15);
+            this.tabPage2.Controls.Add(this.label14);
+            this.tabPage2.Controls.Add(this.label13);
+            this.tabPage2.Controls.Add(this.label12);
+            this.tabPage2.Controls.Add(this.label11);
+            this.tabPage2.Controls.Add(this.onocomb);
+            this.tabPage2.Controls.Add(this.yaricomb);
+            this.tabPage2.Controls.Add(this.katanacomb);
+            this.tabPage2.Controls.Add(this.pic_katana);
+            this.tabPage2.Controls.Add(this.groupBox3);
+            this.tabPage2.Controls.Add(this.pic_ono);
+            this.tabPage2.Controls.Add(this.pic_yari);
+            this.tabPage2.Controls.Add(this.pictureBox4);
+            this.tabPage2.Controls.Add(this.pictureBox3);
+            this.tabPage2.Location = new System.Drawing.Point(4, 0x15);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(0x1eb, 0x13e);
+            this.tabPage2.TabIndex = 3;
+            this.tabPage2.Text = "錬剣術";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            this.tr_ken.Location = new System.Drawing.Point(0x15d, 0xad);
+            this.tr_ken.Name = "tr_ken";
+            this.tr_ken.Size = new System.Drawing.Size(0x79, 0x80);
+            this.tr_ken.TabIndex = 0x23;
+            this.c_hiyou.AutoSize = true;
+            this.c_hiyou.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.c_hiyou.Location = new System.Drawing.Point(0x101, 0x11b);
+            this.c_hiyou.Name = "c_hiyou";
+            this.c_hiyou.Size = new System.Drawing.Size(9, 12);
+            this.c_hiyou.TabIndex = 0x22;
+            this.c_hiyou.Text = " ";
+            this.c_sozai4.AutoSize = true;
+            this.c_sozai4.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.c_sozai4.Location = new System.Drawing.Point(0xf1, 0x103);
+            this.c_sozai4.Name = "c_sozai4";
+            this.c_sozai4.Size = new System.Drawing.Size(9, 12);
+            this.c_sozai4.TabIndex = 0x20;
+            this.c_sozai4.Text = " ";
+            this.c_sozai4.TextAlign = ContentAlignment.TopCenter;
+            this.c_sozai2.AutoSize = true;
+            this.c_sozai2.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.c_sozai2.Location = new System.Drawing.Point(0xf1, 0xd9);
+            this.c_sozai2.Name = "c_sozai2";
+            this.c_sozai2.Size = new System.Drawing.Size(9, 12);
+            this.c_sozai2.TabIndex = 0x1f;
+            this.c_sozai2.Text = " ";
+            this.c_sozai3.AutoSize = true;
+            this.c_sozai3.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.c_sozai3.Location = new System.Drawing.Point(0xf1, 0xee);
+            this.c_sozai3.Name = "c_sozai3";
+            this.c_sozai3.Size = new System.Drawing.Size(9, 12);
+            this.c_sozai3.TabIndex = 30;
+            this.c_sozai3.Text = " ";
+            this.c_sozai1.AutoSize = true;
+            this.c_sozai1.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.c_sozai1.Location = new System.Drawing.Point(0xf1, 0xc4);
+            this.c_sozai1.Name = "c_sozai1";
+            this.c_sozai1.Size = new System.Drawing.Size(9, 12);
+            this.c_sozai1.TabIndex = 0x1d;
+            this.c_sozai1.Text = " ";
+            this.label30.AutoSize = true;
+            this.label30.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label30.Location = new System.Drawing.Point(200, 0x11b);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(0x3b, 12);
+            this.label30.TabIndex = 0x1c;
+            this.label30.Text = "作成費用：";
+            this.label28.AutoSize = true;
+            this.label28.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label28.Location = new System.Drawing.Point(200, 0x103);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(0x2b, 12);
+            this.label28.TabIndex = 0x19;
+            this.label28.Text = "素材４：";
+            this.label27.AutoSize = true;
+            this.label27.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label27.Location = new System.Drawing.Point(200, 0xee);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(0x2b, 12);
+            this.label27.TabIndex = 0x18;
+            this.label27.Text = "素材３：";
+            this.label26.AutoSize = true;
+            this.label26.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label26.Location = new System.Drawing.Point(200, 0xc4);
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.Size(0x2b, 12);
+            this.label26.TabIndex = 0x17;
+            this.label26.Text = "素材１：";
+            this.label25.AutoSize = true;
+            this.label25.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label25.Location = new System.Drawing.Point(200, 0xd9);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(0x2b, 12);
+            this.label25.TabIndex = 0x16;
+            this.label25.Text = "素材２：";
+            this.s_biko.AutoSize = true;
+            this.s_biko.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.s_biko.Location = new System.Drawing.Point(0xe8, 0x87);
+            this.s_biko.Name = "s_biko";
+            this.s_biko.Size = new System.Drawing.Size(9, 12);
+            this.s_biko.TabIndex = 0x15;
+            this.s_biko.Text = " ";
+            this.s_psvkoka.AutoSize = true;
+            this.s_psvkoka.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.s_psvkoka.Font = new System.Drawing.Font("MS UI Gothic", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.s_psvkoka.Location = new System.Drawing.Point(0x108, 0x6f);
+            this.s_psvkoka.Name = "s_psvkoka";
+            this.s_psvkoka.Size = new System.Drawing.Size(9, 12);
+            this.s_psvkoka.TabIndex = 20;
+            this.s_psvkoka.Text = " ";
+            this.s_psv.AutoSize = true;
+            this.s_psv.Font = new System.Drawing.Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
+            this.s_psv.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.s_psv.Location = new System.Drawing.Point(0x128, 0x56);
+            this.s_psv.Name = "s_psv";
+            this.s_psv.Size = new System.Drawing.Size(14, 0x10);
+            this.s_psv.TabIndex = 0x13;
+            this.s_psv.Text = " ";
+            this.label21.AutoSize = true;
+            this.label21.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label21.Location = new System.Drawing.Point(200, 0x70);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(0x47, 12);
+            this.label21.TabIndex = 0x12;
+            this.label21.Text = "パッシブ効果：";
+            this.s_para.AutoSize = true;
+            this.s_para.Font = new System.Drawing.Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
+            this.s_para.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.s_para.Location = new System.Drawing.Point(360, 0x3f);
+            this.s_para.Name = "s_para";
+            this.s_para.Size = new System.Drawing.Size(14, 0x10);
+            this.s_para.TabIndex = 0x11;
+            this.s_para.Text = " ";
+            this.s_atack.AutoSize = true;
+            this.s_atack.Font = new System.Drawing.Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
+            this.s_atack.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.s_atack.Location = new System.Drawing.Point(0xf3, 0x3f);
+            this.s_atack.Name = "s_atack";
+            this.s_atack.Size = new System.Drawing.Size(14, 0x10);
+            this.s_atack.TabIndex = 0x10;
+            this.s_atack.Text = " ";
+            this.s_type.AutoSize = true;
+            this.s_type.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
+            this.s_type.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.s_type.Location = new System.Drawing.Point(230, 0x22);
+            this.s_type.Name = "s_type";
+            this.s_type.Size = new System.Drawing.Size(0x17, 0x13);
+            this.s_type.TabIndex = 15;
+            this.s_type.Text = "  ";
+            this.s_name.AutoSize = true;
+            this.s_name.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
+            this.s_name.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.s_name.ForeColor = Color.Black;
+            this.s_name.Location = new System.Drawing.Point(0x127, 0x23);
+            this.s_name.Name = "s_name";
+            this.s_name.Size = new System.Drawing.Size(0x17, 0x13);
+            this.s_name.TabIndex = 14;
+            this.s_name.Text = "  ";
+            this.label16.AutoSize = true;
+            this.label16.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label16.Location = new System.Drawing.Point(200, 0x87);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(0x23, 12);
+            this.label16.TabIndex = 13;
+            this.label16.Text = "備考：";
+            this.label15.AutoSize = true;
+            this.label15.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label15.Location = new System.Drawing.Point(0x11c, 0x43);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(0x4f, 12);
+            this.label15.TabIndex = 12;
+            this.label15.Text = "パラメータ付加：";
+            this.label14.AutoSize = true;
+            this.label14.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label14.Location = new System.Drawing.Point(200, 0x43);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(0x2f, 12);
+            this.label14.TabIndex = 11;
+            this.label14.Text = "攻撃力：";
+            this.label13.AutoSize = true;
+            this.label13.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label13.Location = new System.Drawing.Point(200, 90);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(100, 12);
+            this.label13.TabIndex = 10;
+            this.label13.Text = "付与パッシブスキル：";
+            this.label12.AutoSize = true;
+            this.label12.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label12.Location = new System.Drawing.Point(200, 0x29);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(0x23, 12);
+            this.label12.TabIndex = 9;
+            this.label12.Text = "種別：";
+            this.label12.Click += new System.EventHandler(this.label12_Click);
+            this.label11.AutoSize = true;
+            this.label11.BackColor = Color.FromArgb(0xab, 0xb1, 0xce);
+            this.label11.Location = new System.Drawing.Point(0x109, 0x29);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(0x23, 12);
+            this.label11.TabIndex = 8;
+            this.label11.Text = "名前：";
+            this.onocomb.FormattingEnabled = true;
+            this.onocomb.Items.AddRange(new object[] { 
+                "Rank0 三十二年式軍刀", "Rank2 大般若長光", "Rank3 仁王清綱", "Rank4 剛刀長道", "Rank4 破邪獅子王", "Rank5 童子切安綱", "Rank5 星光破山剣", "Rank5 明星暁", "Rank6 天之尾羽張", "Rank6 ヴァナルガンド", "Rank6 バルムンク", "Rank7 十束剣", 
+                "Rank7 ミョルニル", "Rank8 陽皇覇剣", "Rank8 天御剣"
+             });
+            this.onocomb.Location = new System.Drawing.Point(0x13, 0x6d);
+            this.onocomb.Name = "onocomb";
+            this.onocomb.Size = new System.Drawing.Size(0x8a, 20);
+            this.onocomb.TabIndex = 6;
+            this.onocomb.Visible = false;
+            this.onocomb.SelectedIndexChanged += new System.EventHandler(this.onocomb_SelectedIndexChanged);
+            this.yaricomb.FormattingEnabled = true;
+            this.yaricomb.Items.AddRange(new object[] { 
+                "Rank1 姫鶴一文字", "Rank1 七支刀", "Rank2 関兼定", "Rank3 小鳥丸", "Rank4 小狐丸", "Rank4 小狐丸影", "Rank4 天沼矛", "Rank5 天破雷切", "Rank5 プラズマソード", "Rank6 ソルブレード", "Rank6 ルナブレード", "Rank6 ゲイボルグ", 
+                "Rank7 ピナーカ", "Rank8 霧氷月影", "Rank8 ロンギヌス"
+             });
+            this.yaricomb.Location = new System.Drawing.Point(0x13, 0x6d);
+            this.yaricomb.Name = "yaricomb";
+            this.yaricomb.Size = new System.Drawing.Size(0x8a, 20);
+            this.yaricomb.TabIndex = 5;
+            this.yaricomb.Visible = false;
+            this.yaricomb.SelectedIndexChanged += new System.EventHandler(this.yaricomb_SelectedIndexChanged);
+            this.katanacomb.FormattingEnabled = true;
+            this.katanacomb.Items.AddRange(new object[] { 
+                "Rank0 練気刀", "Rank1 備前長船", "Rank1 斬蝗陽滅刀", "Rank2 銘刀虎徹", "Rank2 天帝の剣", "Rank3 妖刀村正", "Rank3 レーヴァテイン", "Rank4 無想正宗", "Rank4 吼刀薄緑", "Rank5 陽剣干将", "Rank5 陰剣莫耶", "Rank5 将門の刀", 
+                "Rank6 草薙の剣", "Rank6 鬼切の太刀", "Rank6 倶利伽羅の剣", "Rank7 天叢雲", "Rank7 輝煌星剣", "Rank8 秘剣ヒノカグツチ"
+             });
+            this.katanacomb.Location = new System.Drawing.Point(0x13, 0x6d);
+            this.katanacomb.Name = "katanacomb";
+            this.katanacomb.Size = new System.Drawing.Size(0x8a, 20);
+            this.katanacomb.TabIndex = 2;
+            this.katanacomb.SelectedIndexChanged += new System.EventHandler(this.katanacomb_SelectedIndexChanged);
+            this.pic_katana.Image = (Image)manager.GetObject("pic_katana.Image");
+            this.pic_katana.Location = new System.Drawing.Point(6, 0x52);
+            this.pic_katana.Name = "pic_katana";
+            this.pic_katana.Size = new System.Drawing.Size(0xa6, 0x45);
+            this.pic_katana.TabIndex = 1;
+            this.pic_katana.TabStop = false;
+            this.groupBox3.Controls.Add(this.ono_btn);
+            this.groupBox3.Controls.Add(this.yari_btn);
+            this.groupBox3.Controls.Add(this.katana_btn);
+            this.groupBox3.Location = new System.Drawing.Point(12, 12);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(150, 60);
+            this.groupBox3.TabIndex = 0;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "武器タイプ選択";
+            this.ono_btn.AutoSize = true;
+            this.ono_btn.Location = new System.Drawing.Point(100, 0x1b);
+            this.ono_btn.Name = "ono_btn";
+            this.ono_btn.Size = new System.Drawing.Size(0x23, 0x10);
+            this.ono_btn.TabIndex = 2;
+            this.ono_btn.Text = "斧";
+            this.ono_btn.UseVisualStyleBackColor = true;
+            this.ono_btn.CheckedChanged += new System.EventHandler(this.ono_btn_CheckedChanged);
+            this.yari_btn.AutoSize = true;
+            this.yari_btn.Location = new System.Drawing.Point(0x3b, 0x1b);
+            this.yari_btn.Name = "yari_btn";
+            this.yari_btn.Size = new System.Drawing.Size(0x23, 0x10);
+            this.yari_btn.TabIndex = 1;
+            this.yari_btn.Text = "槍";
+            this.yari_btn.UseVisualStyleBackColor = true;
+            this.yari_btn.CheckedChanged += new System.EventHandler(this.yari_btn_CheckedChanged);
+            this.katana_btn.AutoSize = true;
+            this.katana_btn.Checked = true;
+            this.katana_btn.Location = new System.Drawing.Point(0x12, 0x1b);
+            this.katana_btn.Name = "katana_btn";
+            this.katana_btn.Size = new System.Drawing.Size(0x23, 0x10);
+            this.katana_btn.TabIndex = 0;
+            this.katana_btn.TabStop = true;
+            this.katana_btn.Text = "刀";
+            this.katana_btn.UseVisualStyleBackColor = true;
+            this.katana_btn.CheckedChanged += new System.EventHandler(this.katana_btn_CheckedChanged);
+            this.pic_ono.Image = (Image)manager.GetObject("pic_ono.Image");
+            this.pic_ono.Location = new System.Drawing.Point(6, 0x52);
+            this.pic_ono.Name = "pic_ono";
+            this.pic_ono.Size = new System.Drawing.Size(0xa6, 0x45);
+            this.pic_ono.TabIndex = 4;
+            this.pic_ono.TabStop = false;
+            this.pic_ono.Visible = false;
+            this.pic_yari.Image = (Image)manager.GetObject("pic_yari.Image");
+            this.pic_yari.Location = new System.Drawing.Point(6, 0x52);
+            this.pic_yari.Name = "pic_yari";
+            this.pic_yari.Size = new System.Drawing.Size(0xa6, 0x45);
+            this.pic_yari.TabIndex = 3;
+            this.pic_yari.TabStop = false;
+            this.pic_yari.Visible = false;
+            this.pictureBox4.Image = (Image)manager.GetObject("pictureBox4.Image");
+            this.pictureBox4.Location = new System.Drawing.Point(0xaf, 0x9d);
+            this.pictureBox4.Name = "pictureBox4";
+            this.pictureBox4.Size = new System.Drawing.Size(0x133, 0x9b);
+            this.pictureBox4.TabIndex = 0x24;
+            this.pictureBox4.TabStop = false;
+            this.pictureBox3.Image = (Image)manager.GetObject("pictureBox3.Image");
+            this.pictureBox3.Location = new System.Drawing.Point(0xaf, 6);
+            this.pictureBox3.Name = "pictureBox3";
+            this.pictureBox3.Size = new System.Drawing.Size(310, 0xa1);
+            this.pictureBox3.TabIndex = 0x1b;
+            this.pictureBox3.TabStop = false;
+            this.menuStrip1.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.設定ToolStripMenuItem, this.悪魔一覧ToolStripMenuItem, this.aboutToolStripMenuItem });
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.RenderMode = ToolStripRenderMode.System;
+            this.menuStrip1.Size = new System.Drawing.Size(0x203, 0x18);
+            this.menuStrip1.TabIndex = 1;
+            this.menuStrip1.Text = "menuStrip1";
+            this.設定ToolStripMenuItem.Name = "設定ToolStripMenuItem";
+            this.設定ToolStripMenuItem.Size = new System.Drawing.Size(0x29, 20);
+            this.設定ToolStripMenuItem.Text = "設定";
+            this.設定ToolStripMenuItem.Click += new System.EventHandler(this.設定ToolStripMenuItem_Click);
+            this.悪魔一覧ToolStripMenuItem.Name = "悪魔一覧ToolStripMenuItem";
+            this.悪魔一覧ToolStripMenuItem.Size = new System.Drawing.Size(0x41, 20);
+            this.悪魔一覧ToolStripMenuItem.Text = "悪魔一覧";
+            this.悪魔一覧ToolStripMenuItem.Click += new System.EventHandler(this.悪魔一覧ToolStripMenuItem_Click);
+            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(0x2f, 20);
+            this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
+            this.ctn_devil_list.AccessibleRole = AccessibleRole.None;
+            this.ctn_devil_list.Items.AddRange(new ToolStripItem[] { this.紅蓮ToolStripMenuItem, this.銀氷ToolStripMenuItem, this.雷電ToolStripMenuItem, this.疾風ToolStripMenuItem, this.蛮力ToolStripMenuItem, this.外法ToolStripMenuItem, this.技芸ToolStripMenuItem, this.精霊ToolStripMenuItem, this.御霊ToolStripMenuItem, this.魔人ToolStripMenuItem, this.禍津ToolStripMenuItem });
+            this.ctn_devil_list.Name = "ctn_devil_list";
+            this.ctn_devil_list.RenderMode = ToolStripRenderMode.System;
+            this.ctn_devil_list.ShowImageMargin = false;
+            this.ctn_devil_list.ShowItemToolTips = false;
+            this.ctn_devil_list.Size = new System.Drawing.Size(70, 0xf6);
+            this.ctn_devil_list.Opening += new System.ComponentModel.CancelEventHandler(this.ctn_devil_list_Opening);
+            this.紅蓮ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.オンモラキToolStripMenuItem, this.エンクToolStripMenuItem, this.ウコバクToolStripMenuItem, this.ジャックランタンToolStripMenuItem, this.オルトロスToolStripMenuItem, this.オシチToolStripMenuItem, this.サティToolStripMenuItem, this.ドゥンToolStripMenuItem, this.ソロネToolStripMenuItem, this.ケルベロスToolStripMenuItem, 
+                this.ムスッペルToolStripMenuItem, this.ブリトラToolStripMenuItem, this.ヒノカグツチToolStripMenuItem, this.マダToolStripMenuItem, this.ベリアルToolStripMenuItem, this.アスラおうToolStripMenuItem, this.ルシファーToolStripMenuItem
+             });
+            this.紅蓮ToolStripMenuItem.Name = "紅蓮ToolStripMenuItem";
+            this.紅蓮ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.紅蓮ToolStripMenuItem.Text = "紅蓮";
+            this.オンモラキToolStripMenuItem.Name = "オンモラキToolStripMenuItem";
+            this.オンモラキToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.オンモラキToolStripMenuItem.Text = "オンモラキ";
+            this.オンモラキToolStripMenuItem.Click += new System.EventHandler(this.オンモラキToolStripMenuItem_Click);
+            this.エンクToolStripMenuItem.Name = "エンクToolStripMenuItem";
+            this.エンクToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.エンクToolStripMenuItem.Text = "エンク";
+            this.エンクToolStripMenuItem.Click += new System.EventHandler(this.エンクToolStripMenuItem_Click);
+            this.ウコバクToolStripMenuItem.Name = "ウコバクToolStripMenuItem";
+            this.ウコバクToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ウコバクToolStripMenuItem.Text = "ウコバク";
+            this.ウコバクToolStripMenuItem.Click += new System.EventHandler(this.ウコバクToolStripMenuItem_Click);
+            this.ジャックランタンToolStripMenuItem.Name = "ジャックランタンToolStripMenuItem";
+            this.ジャックランタンToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ジャックランタンToolStripMenuItem.Text = "ジャックランタン";
+            this.ジャックランタンToolStripMenuItem.Click += new System.EventHandler(this.ジャックランタンToolStripMenuItem_Click);
+            this.オルトロスToolStripMenuItem.Name = "オルトロスToolStripMenuItem";
+            this.オルトロスToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.オルトロスToolStripMenuItem.Text = "オルトロス";
+            this.オルトロスToolStripMenuItem.Click += new System.EventHandler(this.オルトロスToolStripMenuItem_Click);
+            this.オシチToolStripMenuItem.Name = "オシチToolStripMenuItem";
+            this.オシチToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.オシチToolStripMenuItem.Text = "オシチ";
+            this.オシチToolStripMenuItem.Click += new System.EventHandler(this.オシチToolStripMenuItem_Click);
+            this.サティToolStripMenuItem.Name = "サティToolStripMenuItem";
+            this.サティToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.サティToolStripMenuItem.Text = "サティ";
+            this.サティToolStripMenuItem.Click += new System.EventHandler(this.サティToolStripMenuItem_Click);
+            this.ドゥンToolStripMenuItem.Name = "ドゥンToolStripMenuItem";
+            this.ドゥンToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ドゥンToolStripMenuItem.Text = "ドゥン";
+            this.ドゥンToolStripMenuItem.Click += new System.EventHandler(this.ドゥンToolStripMenuItem_Click);
+            this.ソロネToolStripMenuItem.Name = "ソロネToolStripMenuItem";
+            this.ソロネToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ソロネToolStripMenuItem.Text = "ソロネ";
+            this.ソロネToolStripMenuItem.Click += new System.EventHandler(this.ソロネToolStripMenuItem_Click);
+            this.ケルベロスToolStripMenuItem.Name = "ケルベロスToolStripMenuItem";
+            this.ケルベロスToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ケルベロスToolStripMenuItem.Text = "ケルベロス";
+            this.ケルベロスToolStripMenuItem.Click += new System.EventHandler(this.ケルベロスToolStripMenuItem_Click);
+            this.ムスッペルToolStripMenuItem.Name = "ムスッペルToolStripMenuItem";
+            this.ムスッペルToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ムスッペルToolStripMenuItem.Text = "ムスッペル";
+            this.ムスッペルToolStripMenuItem.Click += new System.EventHandler(this.ムスッペルToolStripMenuItem_Click);
+            this.ブリトラToolStripMenuItem.Name = "ブリトラToolStripMenuItem";
+            this.ブリトラToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ブリトラToolStripMenuItem.Text = "ヴリトラ";
+            this.ブリトラToolStripMenuItem.Click += new System.EventHandler(this.ブリトラToolStripMenuItem_Click);
+            this.ヒノカグツチToolStripMenuItem.Name = "ヒノカグツチToolStripMenuItem";
+            this.ヒノカグツチToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ヒノカグツチToolStripMenuItem.Text = "ヒノカグツチ";
+            this.ヒノカグツチToolStripMenuItem.Click += new System.EventHandler(this.ヒノカグツチToolStripMenuItem_Click);
+            this.マダToolStripMenuItem.Name = "マダToolStripMenuItem";
+            this.マダToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.マダToolStripMenuItem.Text = "マダ";
+            this.マダToolStripMenuItem.Click += new System.EventHandler(this.マダToolStripMenuItem_Click);
+            this.ベリアルToolStripMenuItem.Name = "ベリアルToolStripMenuItem";
+            this.ベリアルToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ベリアルToolStripMenuItem.Text = "ベリアル";
+            this.ベリアルToolStripMenuItem.Click += new System.EventHandler(this.ベリアルToolStripMenuItem_Click);
+            this.アスラおうToolStripMenuItem.Name = "アスラおうToolStripMenuItem";
+            this.アスラおうToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.アスラおうToolStripMenuItem.Text = "アスラおう";
+            this.アスラおうToolStripMenuItem.Click += new System.EventHandler(this.アスラおうToolStripMenuItem_Click);
+            this.ルシファーToolStripMenuItem.Name = "ルシファーToolStripMenuItem";
+            this.ルシファーToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ルシファーToolStripMenuItem.Text = "ルシファー";
+            this.ルシファーToolStripMenuItem.Click += new System.EventHandler(this.ルシファーToolStripMenuItem_Click);
+            this.銀氷ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.ガキToolStripMenuItem, this.チョウケシンToolStripMenuItem, this.ジャックフロストToolStripMenuItem, this.アズミToolStripMenuItem, this.パピルサグToolStripMenuItem, this.ジュボッコToolStripMenuItem, this.アルラウネToolStripMenuItem, this.ブラックウーズToolStripMenuItem, this.オオクニヌシToolStripMenuItem, this.ライホーくんToolStripMenuItem, 
+                this.ナーガラジャToolStripMenuItem, this.セイリュウToolStripMenuItem, this.タラスクToolStripMenuItem, this.オオヤマツミToolStripMenuItem, this.バジリスクToolStripMenuItem, this.アラハバキToolStripMenuItem, this.ヤマタノオロチToolStripMenuItem, this.アリオクToolStripMenuItem
+             });
+            this.銀氷ToolStripMenuItem.Name = "銀氷ToolStripMenuItem";
+            this.銀氷ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.銀氷ToolStripMenuItem.Text = "銀氷";
+            this.ガキToolStripMenuItem.Name = "ガキToolStripMenuItem";
+            this.ガキToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ガキToolStripMenuItem.Text = "ガキ";
+            this.ガキToolStripMenuItem.Click += new System.EventHandler(this.ガキToolStripMenuItem_Click);
+            this.チョウケシンToolStripMenuItem.Name = "チョウケシンToolStripMenuItem";
+            this.チョウケシンToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.チョウケシンToolStripMenuItem.Text = "チョウケシン";
+            this.チョウケシンToolStripMenuItem.Click += new System.EventHandler(this.チョウケシンToolStripMenuItem_Click);
+            this.ジャックフロストToolStripMenuItem.Name = "ジャックフロストToolStripMenuItem";
+            this.ジャックフロストToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ジャックフロストToolStripMenuItem.Text = "ジャックフロスト";
+            this.ジャックフロストToolStripMenuItem.Click += new System.EventHandler(this.ジャックフロストToolStripMenuItem_Click);
+            this.アズミToolStripMenuItem.Name = "アズミToolStripMenuItem";
+            this.アズミToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.アズミToolStripMenuItem.Text = "アズミ";
+            this.アズミToolStripMenuItem.Click += new System.EventHandler(this.アズミToolStripMenuItem_Click);
+            this.パピルサグToolStripMenuItem.Name = "パピルサグToolStripMenuItem";
+            this.パピルサグToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.パピルサグToolStripMenuItem.Text = "パピルサグ";
+            this.パピルサグToolStripMenuItem.Click += new System.EventHandler(this.パピルサグToolStripMenuItem_Click);
+            this.ジュボッコToolStripMenuItem.Name = "ジュボッコToolStripMenuItem";
+            this.ジュボッコToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ジュボッコToolStripMenuItem.Text = "ジュボッコ";
+            this.ジュボッコToolStripMenuItem.Click += new System.EventHandler(this.ジュボッコToolStripMenuItem_Click);
+            this.アルラウネToolStripMenuItem.Name = "アルラウネToolStripMenuItem";
+            this.アルラウネToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.アルラウネToolStripMenuItem.Text = "アルラウネ";
+            this.アルラウネToolStripMenuItem.Click += new System.EventHandler(this.アルラウネToolStripMenuItem_Click);
+            this.ブラックウーズToolStripMenuItem.Name = "ブラックウーズToolStripMenuItem";
+            this.ブラックウーズToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ブラックウーズToolStripMenuItem.Text = "ブラックウーズ";
+            this.ブラックウーズToolStripMenuItem.Click += new System.EventHandler(this.ブラックウーズToolStripMenuItem_Click);
+            this.オオクニヌシToolStripMenuItem.Name = "オオクニヌシToolStripMenuItem";
+            this.オオクニヌシToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.オオクニヌシToolStripMenuItem.Text = "オオクニヌシ";
+            this.オオクニヌシToolStripMenuItem.Click += new System.EventHandler(this.オオクニヌシToolStripMenuItem_Click);
+            this.ライホーくんToolStripMenuItem.Name = "ライホーくんToolStripMenuItem";
+            this.ライホーくんToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ライホーくんToolStripMenuItem.Text = "ライホーくん";
+            this.ライホーくんToolStripMenuItem.Click += new System.EventHandler(this.ライホーくんToolStripMenuItem_Click);
+            this.ナーガラジャToolStripMenuItem.Name = "ナーガラジャToolStripMenuItem";
+            this.ナーガラジャToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ナーガラジャToolStripMenuItem.Text = "ナーガラジャ";
+            this.ナーガラジャToolStripMenuItem.Click += new System.EventHandler(this.ナーガラジャToolStripMenuItem_Click);
+            this.セイリュウToolStripMenuItem.Name = "セイリュウToolStripMenuItem";
+            this.セイリュウToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.セイリュウToolStripMenuItem.Text = "セイリュウ";
+            this.セイリュウToolStripMenuItem.Click += new System.EventHandler(this.セイリュウToolStripMenuItem_Click);
+            this.タラスクToolStripMenuItem.Name = "タラスクToolStripMenuItem";
+            this.タラスクToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.タラスクToolStripMenuItem.Text = "タラスク";
+            this.タラスクToolStripMenuItem.Click += new System.EventHandler(this.タラスクToolStripMenuItem_Click);
+            this.オオヤマツミToolStripMenuItem.Name = "オオヤマツミToolStripMenuItem";
+            this.オオヤマツミToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.オオヤマツミToolStripMenuItem.Text = "オオヤマツミ";
+            this.オオヤマツミToolStripMenuItem.Click += new System.EventHandler(this.オオヤマツミToolStripMenuItem_Click);
+            this.バジリスクToolStripMenuItem.Name = "バジリスクToolStripMenuItem";
+            this.バジリスクToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.バジリスクToolStripMenuItem.Text = "バジリスク";
+            this.バジリスクToolStripMenuItem.Click += new System.EventHandler(this.バジリスクToolStripMenuItem_Click);
+            this.アラハバキToolStripMenuItem.Name = "アラハバキToolStripMenuItem";
+            this.アラハバキToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.アラハバキToolStripMenuItem.Text = "アラハバキ";
+            this.アラハバキToolStripMenuItem.Click += new System.EventHandler(this.アラハバキToolStripMenuItem_Click);
+            this.ヤマタノオロチToolStripMenuItem.Name = "ヤマタノオロチToolStripMenuItem";
+            this.ヤマタノオロチToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ヤマタノオロチToolStripMenuItem.Text = "ヤマタノオロチ";
+            this.ヤマタノオロチToolStripMenuItem.Click += new System.EventHandler(this.ヤマタノオロチToolStripMenuItem_Click);
+            this.アリオクToolStripMenuItem.Name = "アリオクToolStripMenuItem";
+            this.アリオクToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.アリオクToolStripMenuItem.Text = "アリオク";
+            this.アリオクToolStripMenuItem.Click += new System.EventHandler(this.アリオクToolStripMenuItem_Click);
+            this.雷電ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.コロボックルToolStripMenuItem, this.アガシオンToolStripMenuItem, this.マカミToolStripMenuItem, this.ライジュウToolStripMenuItem, this.ツチグモToolStripMenuItem, this.ナンディToolStripMenuItem, this.オボログルマToolStripMenuItem, this.ヌエToolStripMenuItem, this.パールヴァティToolStripMenuItem, this.ミシャグジさまToolStripMenuItem, 
+                this.オオミツヌToolStripMenuItem, this.キュベレToolStripMenuItem, this.トールToolStripMenuItem, this.バロンToolStripMenuItem, this.コウリュウToolStripMenuItem, this.アスタロトToolStripMenuItem, this.ヴィシュヌToolStripMenuItem
+             });
+            this.雷電ToolStripMenuItem.Name = "雷電ToolStripMenuItem";
+            this.雷電ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.雷電ToolStripMenuItem.Text = "雷電";
+            this.コロボックルToolStripMenuItem.Name = "コロボックルToolStripMenuItem";
+            this.コロボックルToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.コロボックルToolStripMenuItem.Text = "コロボックル";
+            this.コロボックルToolStripMenuItem.Click += new System.EventHandler(this.コロボックルToolStripMenuItem_Click);
+            this.アガシオンToolStripMenuItem.Name = "アガシオンToolStripMenuItem";
+            this.アガシオンToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.アガシオンToolStripMenuItem.Text = "アガシオン";
+            this.アガシオンToolStripMenuItem.Click += new System.EventHandler(this.アガシオンToolStripMenuItem_Click);
+            this.マカミToolStripMenuItem.Name = "マカミToolStripMenuItem";
+            this.マカミToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.マカミToolStripMenuItem.Text = "マカミ";
+            this.マカミToolStripMenuItem.Click += new System.EventHandler(this.マカミToolStripMenuItem_Click);
+            this.ライジュウToolStripMenuItem.Name = "ライジュウToolStripMenuItem";
+            this.ライジュウToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ライジュウToolStripMenuItem.Text = "ライジュウ";
+            this.ライジュウToolStripMenuItem.Click += new System.EventHandler(this.ライジュウToolStripMenuItem_Click);
+            this.ツチグモToolStripMenuItem.Name = "ツチグモToolStripMenuItem";
+            this.ツチグモToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ツチグモToolStripMenuItem.Text = "ツチグモ";
+            this.ツチグモToolStripMenuItem.Click += new System.EventHandler(this.ツチグモToolStripMenuItem_Click);
+            this.ナンディToolStripMenuItem.Name = "ナンディToolStripMenuItem";
+            this.ナンディToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ナンディToolStripMenuItem.Text = "ナンディ";
+            this.ナンディToolStripMenuItem.Click += new System.EventHandler(this.ナンディToolStripMenuItem_Click);
+            this.オボログルマToolStripMenuItem.Name = "オボログルマToolStripMenuItem";
+            this.オボログルマToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.オボログルマToolStripMenuItem.Text = "オボログルマ";
+            this.オボログルマToolStripMenuItem.Click += new System.EventHandler(this.オボログルマToolStripMenuItem_Click);
+            this.ヌエToolStripMenuItem.Name = "ヌエToolStripMenuItem";
+            this.ヌエToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ヌエToolStripMenuItem.Text = "ヌエ";
+            this.ヌエToolStripMenuItem.Click += new System.EventHandler(this.ヌエToolStripMenuItem_Click);
+            this.パールヴァティToolStripMenuItem.Name = "パールヴァティToolStripMenuItem";
+            this.パールヴァティToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.パールヴァティToolStripMenuItem.Text = "パールヴァティ";
+            this.パールヴァティToolStripMenuItem.Click += new System.EventHandler(this.パールヴァティToolStripMenuItem_Click);
+            this.ミシャグジさまToolStripMenuItem.Name = "ミシャグジさまToolStripMenuItem";
+            this.ミシャグジさまToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ミシャグジさまToolStripMenuItem.Text = "ミシャグジさま";
+            this.ミシャグジさまToolStripMenuItem.Click += new System.EventHandler(this.ミシャグジさまToolStripMenuItem_Click);
+            this.オオミツヌToolStripMenuItem.Name = "オオミツヌToolStripMenuItem";
+            this.オオミツヌToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.オオミツヌToolStripMenuItem.Text = "オオミツヌ";
+            this.オオミツヌToolStripMenuItem.Click += new System.EventHandler(this.オオミツヌToolStripMenuItem_Click);
+            this.キュベレToolStripMenuItem.Name = "キュベレToolStripMenuItem";
+            this.キュベレToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.キュベレToolStripMenuItem.Text = "キュベレ";
+            this.キュベレToolStripMenuItem.Click += new System.EventHandler(this.キュベレToolStripMenuItem_Click);
+            this.トールToolStripMenuItem.Name = "トールToolStripMenuItem";
+            this.トールToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.トールToolStripMenuItem.Text = "トール";
+            this.トールToolStripMenuItem.Click += new System.EventHandler(this.トールToolStripMenuItem_Click);
+            this.バロンToolStripMenuItem.Name = "バロンToolStripMenuItem";
+            this.バロンToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.バロンToolStripMenuItem.Text = "バロン";
+            this.バロンToolStripMenuItem.Click += new System.EventHandler(this.バロンToolStripMenuItem_Click);
+            this.コウリュウToolStripMenuItem.Name = "コウリュウToolStripMenuItem";
+            this.コウリュウToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.コウリュウToolStripMenuItem.Text = "コウリュウ";
+            this.コウリュウToolStripMenuItem.Click += new System.EventHandler(this.コウリュウToolStripMenuItem_Click);
+            this.アスタロトToolStripMenuItem.Name = "アスタロトToolStripMenuItem";
+            this.アスタロトToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.アスタロトToolStripMenuItem.Text = "アスタロト";
+            this.アスタロトToolStripMenuItem.Click += new System.EventHandler(this.アスタロトToolStripMenuItem_Click);
+            this.ヴィシュヌToolStripMenuItem.Name = "ヴィシュヌToolStripMenuItem";
+            this.ヴィシュヌToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ヴィシュヌToolStripMenuItem.Text = "ヴィシュヌ";
+            this.ヴィシュヌToolStripMenuItem.Click += new System.EventHandler(this.ヴィシュヌToolStripMenuItem_Click);
+            this.疾風ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.ポルターガイストToolStripMenuItem, this.エンジェルToolStripMenuItem, this.モーショボーToolStripMenuItem, this.アークエンジェルToolStripMenuItem, this.アンズーToolStripMenuItem, this.パワーToolStripMenuItem, this.ホウホウToolStripMenuItem, this.ドミニオンToolStripMenuItem, this.ペクヨンToolStripMenuItem, this.イチモクレンToolStripMenuItem, 
+                this.クラマテングToolStripMenuItem, this.ヒトコトヌシToolStripMenuItem, this.デカラビアToolStripMenuItem, this.サンダルフォンToolStripMenuItem, this.オファニムToolStripMenuItem, this.カマエルToolStripMenuItem, this.メタトロンToolStripMenuItem
+             });
+            this.疾風ToolStripMenuItem.Name = "疾風ToolStripMenuItem";
+            this.疾風ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.疾風ToolStripMenuItem.Text = "疾風";
+            this.ポルターガイストToolStripMenuItem.Name = "ポルターガイストToolStripMenuItem";
+            this.ポルターガイストToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ポルターガイストToolStripMenuItem.Text = "ポルターガイスト";
+            this.ポルターガイストToolStripMenuItem.Click += new System.EventHandler(this.ポルターガイストToolStripMenuItem_Click);
+            this.エンジェルToolStripMenuItem.Name = "エンジェルToolStripMenuItem";
+            this.エンジェルToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.エンジェルToolStripMenuItem.Text = "エンジェル";
+            this.エンジェルToolStripMenuItem.Click += new System.EventHandler(this.エンジェルToolStripMenuItem_Click);
+            this.モーショボーToolStripMenuItem.Name = "モーショボーToolStripMenuItem";
+            this.モーショボーToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.モーショボーToolStripMenuItem.Text = "モー・ショボー";
+            this.モーショボーToolStripMenuItem.Click += new System.EventHandler(this.モーショボーToolStripMenuItem_Click);
+            this.アークエンジェルToolStripMenuItem.Name = "アークエンジェルToolStripMenuItem";
+            this.アークエンジェルToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.アークエンジェルToolStripMenuItem.Text = "アークエンジェル";
+            this.アークエンジェルToolStripMenuItem.Click += new System.EventHandler(this.アークエンジェルToolStripMenuItem_Click);
+            this.アンズーToolStripMenuItem.Name = "アンズーToolStripMenuItem";
+            this.アンズーToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.アンズーToolStripMenuItem.Text = "アンズー";
+            this.アンズーToolStripMenuItem.Click += new System.EventHandler(this.アンズーToolStripMenuItem_Click);
+            this.パワーToolStripMenuItem.Name = "パワーToolStripMenuItem";
+            this.パワーToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.パワーToolStripMenuItem.Text = "パワー";
+            this.パワーToolStripMenuItem.Click += new System.EventHandler(this.パワーToolStripMenuItem_Click);
+            this.ホウホウToolStripMenuItem.Name = "ホウホウToolStripMenuItem";
+            this.ホウホウToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ホウホウToolStripMenuItem.Text = "ホウオウ";
+            this.ホウホウToolStripMenuItem.Click += new System.EventHandler(this.ホウホウToolStripMenuItem_Click);
+            this.ドミニオンToolStripMenuItem.Name = "ドミニオンToolStripMenuItem";
+            this.ドミニオンToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ドミニオンToolStripMenuItem.Text = "ドミニオン";
+            this.ドミニオンToolStripMenuItem.Click += new System.EventHandler(this.ドミニオンToolStripMenuItem_Click);
+            this.ペクヨンToolStripMenuItem.Name = "ペクヨンToolStripMenuItem";
+            this.ペクヨンToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ペクヨンToolStripMenuItem.Text = "ペクヨン";
+            this.ペクヨンToolStripMenuItem.Click += new System.EventHandler(this.ペクヨンToolStripMenuItem_Click);
+            this.イチモクレンToolStripMenuItem.Name = "イチモクレンToolStripMenuItem";
+            this.イチモクレンToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.イチモクレンToolStripMenuItem.Text = "イチモクレン";
+            this.イチモクレンToolStripMenuItem.Click += new System.EventHandler(this.イチモクレンToolStripMenuItem_Click);
+            this.クラマテングToolStripMenuItem.Name = "クラマテングToolStripMenuItem";
+            this.クラマテングToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.クラマテングToolStripMenuItem.Text = "クラマテング";
+            this.クラマテングToolStripMenuItem.Click += new System.EventHandler(this.クラマテングToolStripMenuItem_Click);
+            this.ヒトコトヌシToolStripMenuItem.Name = "ヒトコトヌシToolStripMenuItem";
+            this.ヒトコトヌシToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ヒトコトヌシToolStripMenuItem.Text = "ヒトコトヌシ";
+            this.ヒトコトヌシToolStripMenuItem.Click += new System.EventHandler(this.ヒトコトヌシToolStripMenuItem_Click);
+            this.デカラビアToolStripMenuItem.Name = "デカラビアToolStripMenuItem";
+            this.デカラビアToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.デカラビアToolStripMenuItem.Text = "デカラビア";
+            this.デカラビアToolStripMenuItem.Click += new System.EventHandler(this.デカラビアToolStripMenuItem_Click);
+            this.サンダルフォンToolStripMenuItem.Name = "サンダルフォンToolStripMenuItem";
+            this.サンダルフォンToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.サンダルフォンToolStripMenuItem.Text = "サンダルフォン";
+            this.サンダルフォンToolStripMenuItem.Click += new System.EventHandler(this.サンダルフォンToolStripMenuItem_Click);
+            this.オファニムToolStripMenuItem.Name = "オファニムToolStripMenuItem";
+            this.オファニムToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.オファニムToolStripMenuItem.Text = "オファニム";
+            this.オファニムToolStripMenuItem.Click += new System.EventHandler(this.オファニムToolStripMenuItem_Click);
+            this.カマエルToolStripMenuItem.Name = "カマエルToolStripMenuItem";
+            this.カマエルToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.カマエルToolStripMenuItem.Text = "カマエル";
+            this.カマエルToolStripMenuItem.Click += new System.EventHandler(this.カマエルToolStripMenuItem_Click);
+            this.メタトロンToolStripMenuItem.Name = "メタトロンToolStripMenuItem";
+            this.メタトロンToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.メタトロンToolStripMenuItem.Text = "メタトロン";
+            this.メタトロンToolStripMenuItem.Click += new System.EventHandler(this.メタトロンToolStripMenuItem_Click);
+            this.蛮力ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.スライムToolStripMenuItem, this.オバリヨンToolStripMenuItem, this.トゥルダクToolStripMenuItem, this.ナタクToolStripMenuItem, this.オニToolStripMenuItem, this.ラミアToolStripMenuItem, this.ゴズキToolStripMenuItem, this.メズキToolStripMenuItem, this.ヨシツネToolStripMenuItem, this.チェルノボグToolStripMenuItem, 
+                this.ヨモツイクサToolStripMenuItem, this.クーフーリンToolStripMenuItem, this.トリグラフToolStripMenuItem, this.ラクシャーサToolStripMenuItem, this.アタバクToolStripMenuItem, this.ショウテンToolStripMenuItem, this.ジークフリードToolStripMenuItem, this.フェンリルToolStripMenuItem, this.スサノオToolStripMenuItem, this.マハカーラToolStripMenuItem, 
+                this.シヴァToolStripMenuItem, this.マサカドToolStripMenuItem
+             });
+            this.蛮力ToolStripMenuItem.Name = "蛮力ToolStripMenuItem";
+            this.蛮力ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.蛮力ToolStripMenuItem.Text = "蛮力";
+            this.スライムToolStripMenuItem.Name = "スライムToolStripMenuItem";
+            this.スライムToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.スライムToolStripMenuItem.Text = "スライム";
+            this.スライムToolStripMenuItem.Click += new System.EventHandler(this.スライムToolStripMenuItem_Click);
+            this.オバリヨンToolStripMenuItem.Name = "オバリヨンToolStripMenuItem";
+            this.オバリヨンToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.オバリヨンToolStripMenuItem.Text = "オバリヨン";
+            this.オバリヨンToolStripMenuItem.Click += new System.EventHandler(this.オバリヨンToolStripMenuItem_Click);
+            this.トゥルダクToolStripMenuItem.Name = "トゥルダクToolStripMenuItem";
+            this.トゥルダクToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.トゥルダクToolStripMenuItem.Text = "トゥルダク";
+            this.トゥルダクToolStripMenuItem.Click += new System.EventHandler(this.トゥルダクToolStripMenuItem_Click);
+            this.ナタクToolStripMenuItem.Name = "ナタクToolStripMenuItem";
+            this.ナタクToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ナタクToolStripMenuItem.Text = "ナタク";
+            this.ナタクToolStripMenuItem.Click += new System.EventHandler(this.ナタクToolStripMenuItem_Click);
+            this.オニToolStripMenuItem.Name = "オニToolStripMenuItem";
+            this.オニToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.オニToolStripMenuItem.Text = "オニ";
+            this.オニToolStripMenuItem.Click += new System.EventHandler(this.オニToolStripMenuItem_Click);
+            this.ラミアToolStripMenuItem.Name = "ラミアToolStripMenuItem";
+            this.ラミアToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ラミアToolStripMenuItem.Text = "ラミア";
+            this.ラミアToolStripMenuItem.Click += new System.EventHandler(this.ラミアToolStripMenuItem_Click);
+            this.ゴズキToolStripMenuItem.Name = "ゴズキToolStripMenuItem";
+            this.ゴズキToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ゴズキToolStripMenuItem.Text = "ゴズキ";
+            this.ゴズキToolStripMenuItem.Click += new System.EventHandler(this.ゴズキToolStripMenuItem_Click);
+            this.メズキToolStripMenuItem.Name = "メズキToolStripMenuItem";
+            this.メズキToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.メズキToolStripMenuItem.Text = "メズキ";
+            this.メズキToolStripMenuItem.Click += new System.EventHandler(this.メズキToolStripMenuItem_Click);
+            this.ヨシツネToolStripMenuItem.Name = "ヨシツネToolStripMenuItem";
+            this.ヨシツネToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ヨシツネToolStripMenuItem.Text = "ヨシツネ";
+            this.ヨシツネToolStripMenuItem.Click += new System.EventHandler(this.ヨシツネToolStripMenuItem_Click);
+            this.チェルノボグToolStripMenuItem.Name = "チェルノボグToolStripMenuItem";
+            this.チェルノボグToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.チェルノボグToolStripMenuItem.Text = "チェルノボグ";
+            this.チェルノボグToolStripMenuItem.Click += new System.EventHandler(this.チェルノボグToolStripMenuItem_Click);
+            this.ヨモツイクサToolStripMenuItem.Name = "ヨモツイクサToolStripMenuItem";
+            this.ヨモツイクサToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ヨモツイクサToolStripMenuItem.Text = "ヨモツイクサ";
+            this.ヨモツイクサToolStripMenuItem.Click += new System.EventHandler(this.ヨモツイクサToolStripMenuItem_Click);
+            this.クーフーリンToolStripMenuItem.Name = "クーフーリンToolStripMenuItem";
+            this.クーフーリンToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.クーフーリンToolStripMenuItem.Text = "クー・フーリン";
+            this.クーフーリンToolStripMenuItem.Click += new System.EventHandler(this.クーフーリンToolStripMenuItem_Click);
+            this.トリグラフToolStripMenuItem.Name = "トリグラフToolStripMenuItem";
+            this.トリグラフToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.トリグラフToolStripMenuItem.Text = "トリグラフ";
+            this.トリグラフToolStripMenuItem.Click += new System.EventHandler(this.トリグラフToolStripMenuItem_Click);
+            this.ラクシャーサToolStripMenuItem.Name = "ラクシャーサToolStripMenuItem";
+            this.ラクシャーサToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ラクシャーサToolStripMenuItem.Text = "ラクシャーサ";
+            this.ラクシャーサToolStripMenuItem.Click += new System.EventHandler(this.ラクシャーサToolStripMenuItem_Click);
+            this.アタバクToolStripMenuItem.Name = "アタバクToolStripMenuItem";
+            this.アタバクToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.アタバクToolStripMenuItem.Text = "アタバク";
+            this.アタバクToolStripMenuItem.Click += new System.EventHandler(this.アタバクToolStripMenuItem_Click);
+            this.ショウテンToolStripMenuItem.Name = "ショウテンToolStripMenuItem";
+            this.ショウテンToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ショウテンToolStripMenuItem.Text = "ショウテン";
+            this.ショウテンToolStripMenuItem.Click += new System.EventHandler(this.ショウテンToolStripMenuItem_Click);
+            this.ジークフリードToolStripMenuItem.Name = "ジークフリードToolStripMenuItem";
+            this.ジークフリードToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ジークフリードToolStripMenuItem.Text = "ジークフリード";
+            this.ジークフリードToolStripMenuItem.Click += new System.EventHandler(this.ジークフリードToolStripMenuItem_Click);
+            this.フェンリルToolStripMenuItem.Name = "フェンリルToolStripMenuItem";
+            this.フェンリルToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.フェンリルToolStripMenuItem.Text = "フェンリル";
+            this.フェンリルToolStripMenuItem.Click += new System.EventHandler(this.フェンリルToolStripMenuItem_Click);
+            this.スサノオToolStripMenuItem.Name = "スサノオToolStripMenuItem";
+            this.スサノオToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.スサノオToolStripMenuItem.Text = "スサノオ";
+            this.スサノオToolStripMenuItem.Click += new System.EventHandler(this.スサノオToolStripMenuItem_Click);
+            this.マハカーラToolStripMenuItem.Name = "マハカーラToolStripMenuItem";
+            this.マハカーラToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.マハカーラToolStripMenuItem.Text = "マハカーラ";
+            this.マハカーラToolStripMenuItem.Click += new System.EventHandler(this.マハカーラToolStripMenuItem_Click);
+            this.シヴァToolStripMenuItem.Name = "シヴァToolStripMenuItem";
+            this.シヴァToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.シヴァToolStripMenuItem.Text = "シヴァ";
+            this.シヴァToolStripMenuItem.Click += new System.EventHandler(this.シヴァToolStripMenuItem_Click);
+            this.マサカドToolStripMenuItem.Name = "マサカドToolStripMenuItem";
+            this.マサカドToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.マサカドToolStripMenuItem.Text = "マサカド";
+            this.マサカドToolStripMenuItem.Click += new System.EventHandler(this.マサカドToolStripMenuItem_Click);
+            this.外法ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.イヌガミToolStripMenuItem, this.ザントマンToolStripMenuItem, this.アルプToolStripMenuItem, this.モコイToolStripMenuItem, this.リリムToolStripMenuItem, this.オキクムシToolStripMenuItem, this.グールToolStripMenuItem, this.ウタイガイコツToolStripMenuItem, this.ジョロウグモToolStripMenuItem, this.ネビロスToolStripMenuItem, 
+                this.ガシャドクロToolStripMenuItem, this.インキュバスToolStripMenuItem, this.アルケニーToolStripMenuItem, this.じゃあくフロストToolStripMenuItem, this.ランダToolStripMenuItem, this.マーラToolStripMenuItem, this.リリスToolStripMenuItem, this.モトToolStripMenuItem, this.ベルゼブブToolStripMenuItem
+             });
+            this.外法ToolStripMenuItem.Name = "外法ToolStripMenuItem";
+            this.外法ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.外法ToolStripMenuItem.Text = "外法";
+            this.外法ToolStripMenuItem.Click += new System.EventHandler(this.外法ToolStripMenuItem_Click);
+            this.イヌガミToolStripMenuItem.Name = "イヌガミToolStripMenuItem";
+            this.イヌガミToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.イヌガミToolStripMenuItem.Text = "イヌガミ";
+            this.イヌガミToolStripMenuItem.Click += new System.EventHandler(this.イヌガミToolStripMenuItem_Click);
+            this.ザントマンToolStripMenuItem.Name = "ザントマンToolStripMenuItem";
+            this.ザントマンToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ザントマンToolStripMenuItem.Text = "ザントマン";
+            this.ザントマンToolStripMenuItem.Click += new System.EventHandler(this.ザントマンToolStripMenuItem_Click);
+            this.アルプToolStripMenuItem.Name = "アルプToolStripMenuItem";
+            this.アルプToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.アルプToolStripMenuItem.Text = "アルプ";
+            this.アルプToolStripMenuItem.Click += new System.EventHandler(this.アルプToolStripMenuItem_Click);
+            this.モコイToolStripMenuItem.Name = "モコイToolStripMenuItem";
+            this.モコイToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.モコイToolStripMenuItem.Text = "モコイ";
+            this.モコイToolStripMenuItem.Click += new System.EventHandler(this.モコイToolStripMenuItem_Click);
+            this.リリムToolStripMenuItem.Name = "リリムToolStripMenuItem";
+            this.リリムToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.リリムToolStripMenuItem.Text = "リリム";
+            this.リリムToolStripMenuItem.Click += new System.EventHandler(this.リリムToolStripMenuItem_Click);
+            this.オキクムシToolStripMenuItem.Name = "オキクムシToolStripMenuItem";
+            this.オキクムシToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.オキクムシToolStripMenuItem.Text = "オキクムシ";
+            this.オキクムシToolStripMenuItem.Click += new System.EventHandler(this.オキクムシToolStripMenuItem_Click);
+            this.グールToolStripMenuItem.Name = "グールToolStripMenuItem";
+            this.グールToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.グールToolStripMenuItem.Text = "グール";
+            this.グールToolStripMenuItem.Click += new System.EventHandler(this.グールToolStripMenuItem_Click);
+            this.ウタイガイコツToolStripMenuItem.Name = "ウタイガイコツToolStripMenuItem";
+            this.ウタイガイコツToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ウタイガイコツToolStripMenuItem.Text = "ウタイガイコツ";
+            this.ウタイガイコツToolStripMenuItem.Click += new System.EventHandler(this.ウタイガイコツToolStripMenuItem_Click);
+            this.ジョロウグモToolStripMenuItem.Name = "ジョロウグモToolStripMenuItem";
+            this.ジョロウグモToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ジョロウグモToolStripMenuItem.Text = "ジョロウグモ";
+            this.ジョロウグモToolStripMenuItem.Click += new System.EventHandler(this.ジョロウグモToolStripMenuItem_Click);
+            this.ネビロスToolStripMenuItem.Name = "ネビロスToolStripMenuItem";
+            this.ネビロスToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ネビロスToolStripMenuItem.Text = "ネビロス";
+            this.ネビロスToolStripMenuItem.Click += new System.EventHandler(this.ネビロスToolStripMenuItem_Click);
+            this.ガシャドクロToolStripMenuItem.Name = "ガシャドクロToolStripMenuItem";
+            this.ガシャドクロToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ガシャドクロToolStripMenuItem.Text = "ガシャドクロ";
+            this.ガシャドクロToolStripMenuItem.Click += new System.EventHandler(this.ガシャドクロToolStripMenuItem_Click);
+            this.インキュバスToolStripMenuItem.Name = "インキュバスToolStripMenuItem";
+            this.インキュバスToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.インキュバスToolStripMenuItem.Text = "インキュバス";
+            this.インキュバスToolStripMenuItem.Click += new System.EventHandler(this.インキュバスToolStripMenuItem_Click);
+            this.アルケニーToolStripMenuItem.Name = "アルケニーToolStripMenuItem";
+            this.アルケニーToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.アルケニーToolStripMenuItem.Text = "アルケニー";
+            this.アルケニーToolStripMenuItem.Click += new System.EventHandler(this.アルケニーToolStripMenuItem_Click);
+            this.じゃあくフロストToolStripMenuItem.Name = "じゃあくフロストToolStripMenuItem";
+            this.じゃあくフロストToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.じゃあくフロストToolStripMenuItem.Text = "じゃあくフロスト";
+            this.じゃあくフロストToolStripMenuItem.Click += new System.EventHandler(this.じゃあくフロストToolStripMenuItem_Click);
+            this.ランダToolStripMenuItem.Name = "ランダToolStripMenuItem";
+            this.ランダToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ランダToolStripMenuItem.Text = "ランダ";
+            this.ランダToolStripMenuItem.Click += new System.EventHandler(this.ランダToolStripMenuItem_Click);
+            this.マーラToolStripMenuItem.Name = "マーラToolStripMenuItem";
+            this.マーラToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.マーラToolStripMenuItem.Text = "マーラ";
+            this.マーラToolStripMenuItem.Click += new System.EventHandler(this.マーラToolStripMenuItem_Click);
+            this.リリスToolStripMenuItem.Name = "リリスToolStripMenuItem";
+            this.リリスToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.リリスToolStripMenuItem.Text = "リリス";
+            this.リリスToolStripMenuItem.Click += new System.EventHandler(this.リリスToolStripMenuItem_Click);
+            this.モトToolStripMenuItem.Name = "モトToolStripMenuItem";
+            this.モトToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.モトToolStripMenuItem.Text = "モト";
+            this.モトToolStripMenuItem.Click += new System.EventHandler(this.モトToolStripMenuItem_Click);
+            this.ベルゼブブToolStripMenuItem.Name = "ベルゼブブToolStripMenuItem";
+            this.ベルゼブブToolStripMenuItem.Size = new System.Drawing.Size(0x89, 0x16);
+            this.ベルゼブブToolStripMenuItem.Text = "ベルゼブブ";
+            this.ベルゼブブToolStripMenuItem.Click += new System.EventHandler(this.ベルゼブブToolStripMenuItem_Click);
+            this.技芸ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.ピクシーToolStripMenuItem, this.タムリンToolStripMenuItem, this.セルケトToolStripMenuItem, this.ブロブToolStripMenuItem, this.リャナンシーToolStripMenuItem, this.イッポンダタラToolStripMenuItem, this.レギオンToolStripMenuItem, this.ネコマタToolStripMenuItem, this.トートToolStripMenuItem, this.オベロンToolStripMenuItem, 
+                this.ティターニアToolStripMenuItem, this.ナガスネヒコToolStripMenuItem, this.アビヒコToolStripMenuItem, this.ハイピクシーToolStripMenuItem, this.アマツミカボシToolStripMenuItem, this.スカアハToolStripMenuItem, this.クダンToolStripMenuItem, this.トウテツToolStripMenuItem, this.フツヌシToolStripMenuItem, this.ベルフェゴールToolStripMenuItem
+             });
+            this.技芸ToolStripMenuItem.Name = "技芸ToolStripMenuItem";
+            this.技芸ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.技芸ToolStripMenuItem.Text = "技芸";
+            this.ピクシーToolStripMenuItem.Name = "ピクシーToolStripMenuItem";
+            this.ピクシーToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.ピクシーToolStripMenuItem.Text = "ピクシー";
+            this.ピクシーToolStripMenuItem.Click += new System.EventHandler(this.ピクシーToolStripMenuItem_Click);
+            this.タムリンToolStripMenuItem.Name = "タムリンToolStripMenuItem";
+            this.タムリンToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.タムリンToolStripMenuItem.Text = "タム・リン";
+            this.タムリンToolStripMenuItem.Click += new System.EventHandler(this.タムリンToolStripMenuItem_Click);
+            this.セルケトToolStripMenuItem.Name = "セルケトToolStripMenuItem";
+            this.セルケトToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.セルケトToolStripMenuItem.Text = "セルケト";
+            this.セルケトToolStripMenuItem.Click += new System.EventHandler(this.セルケトToolStripMenuItem_Click);
+            this.ブロブToolStripMenuItem.Name = "ブロブToolStripMenuItem";
+            this.ブロブToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.ブロブToolStripMenuItem.Text = "ブロブ";
+            this.ブロブToolStripMenuItem.Click += new System.EventHandler(this.ブロブToolStripMenuItem_Click);
+            this.リャナンシーToolStripMenuItem.Name = "リャナンシーToolStripMenuItem";
+            this.リャナンシーToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.リャナンシーToolStripMenuItem.Text = "リャナンシー";
+            this.リャナンシーToolStripMenuItem.Click += new System.EventHandler(this.リャナンシーToolStripMenuItem_Click);
+            this.イッポンダタラToolStripMenuItem.Name = "イッポンダタラToolStripMenuItem";
+            this.イッポンダタラToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.イッポンダタラToolStripMenuItem.Text = "イッポンダタラ";
+            this.イッポンダタラToolStripMenuItem.Click += new System.EventHandler(this.イッポンダタラToolStripMenuItem_Click);
+            this.レギオンToolStripMenuItem.Name = "レギオンToolStripMenuItem";
+            this.レギオンToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.レギオンToolStripMenuItem.Text = "レギオン";
+            this.レギオンToolStripMenuItem.Click += new System.EventHandler(this.レギオンToolStripMenuItem_Click);
+            this.ネコマタToolStripMenuItem.Name = "ネコマタToolStripMenuItem";
+            this.ネコマタToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.ネコマタToolStripMenuItem.Text = "ネコマタ";
+            this.ネコマタToolStripMenuItem.Click += new System.EventHandler(this.ネコマタToolStripMenuItem_Click);
+            this.トートToolStripMenuItem.Name = "トートToolStripMenuItem";
+            this.トートToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.トートToolStripMenuItem.Text = "トート";
+            this.トートToolStripMenuItem.Click += new System.EventHandler(this.トートToolStripMenuItem_Click);
+            this.オベロンToolStripMenuItem.Name = "オベロンToolStripMenuItem";
+            this.オベロンToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.オベロンToolStripMenuItem.Text = "オベロン";
+            this.オベロンToolStripMenuItem.Click += new System.EventHandler(this.オベロンToolStripMenuItem_Click);
+            this.ティターニアToolStripMenuItem.Name = "ティターニアToolStripMenuItem";
+            this.ティターニアToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.ティターニアToolStripMenuItem.Text = "ティターニア";
+            this.ティターニアToolStripMenuItem.Click += new System.EventHandler(this.ティターニアToolStripMenuItem_Click);
+            this.ナガスネヒコToolStripMenuItem.Name = "ナガスネヒコToolStripMenuItem";
+            this.ナガスネヒコToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.ナガスネヒコToolStripMenuItem.Text = "ナガスネヒコ";
+            this.ナガスネヒコToolStripMenuItem.Click += new System.EventHandler(this.ナガスネヒコToolStripMenuItem_Click);
+            this.アビヒコToolStripMenuItem.Name = "アビヒコToolStripMenuItem";
+            this.アビヒコToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.アビヒコToolStripMenuItem.Text = "アビヒコ";
+            this.アビヒコToolStripMenuItem.Click += new System.EventHandler(this.アビヒコToolStripMenuItem_Click);
+            this.ハイピクシーToolStripMenuItem.Name = "ハイピクシーToolStripMenuItem";
+            this.ハイピクシーToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.ハイピクシーToolStripMenuItem.Text = "ハイピクシー";
+            this.ハイピクシーToolStripMenuItem.Click += new System.EventHandler(this.ハイピクシーToolStripMenuItem_Click);
+            this.アマツミカボシToolStripMenuItem.Name = "アマツミカボシToolStripMenuItem";
+            this.アマツミカボシToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.アマツミカボシToolStripMenuItem.Text = "アマツミカボシ";
+            this.アマツミカボシToolStripMenuItem.Click += new System.EventHandler(this.アマツミカボシToolStripMenuItem_Click);
+            this.スカアハToolStripMenuItem.Name = "スカアハToolStripMenuItem";
+            this.スカアハToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.スカアハToolStripMenuItem.Text = "スカアハ";
+            this.スカアハToolStripMenuItem.Click += new System.EventHandler(this.スカアハToolStripMenuItem_Click);
+            this.クダンToolStripMenuItem.Name = "クダンToolStripMenuItem";
+            this.クダンToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.クダンToolStripMenuItem.Text = "クダン";
+            this.クダンToolStripMenuItem.Click += new System.EventHandler(this.クダンToolStripMenuItem_Click);
+            this.トウテツToolStripMenuItem.Name = "トウテツToolStripMenuItem";
+            this.トウテツToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.トウテツToolStripMenuItem.Text = "トウテツ";
+            this.トウテツToolStripMenuItem.Click += new System.EventHandler(this.トウテツToolStripMenuItem_Click);
+            this.フツヌシToolStripMenuItem.Name = "フツヌシToolStripMenuItem";
+            this.フツヌシToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.フツヌシToolStripMenuItem.Text = "フツヌシ";
+            this.フツヌシToolStripMenuItem.Click += new System.EventHandler(this.フツヌシToolStripMenuItem_Click);
+            this.ベルフェゴールToolStripMenuItem.Name = "ベルフェゴールToolStripMenuItem";
+            this.ベルフェゴールToolStripMenuItem.Size = new System.Drawing.Size(0x86, 0x16);
+            this.ベルフェゴールToolStripMenuItem.Text = "ベルフェゴール";
+            this.ベルフェゴールToolStripMenuItem.Click += new System.EventHandler(this.ベルフェゴールToolStripMenuItem_Click);
+            this.精霊ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.アーシーズToolStripMenuItem, this.エアロスToolStripMenuItem, this.アクアンズToolStripMenuItem, this.フレイミーズToolStripMenuItem, this.シルフToolStripMenuItem, this.ウンディーネToolStripMenuItem });
+            this.精霊ToolStripMenuItem.Name = "精霊ToolStripMenuItem";
+            this.精霊ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.精霊ToolStripMenuItem.Text = "精霊";
+            this.アーシーズToolStripMenuItem.Name = "アーシーズToolStripMenuItem";
+            this.アーシーズToolStripMenuItem.Size = new System.Drawing.Size(0x7d, 0x16);
+            this.アーシーズToolStripMenuItem.Text = "アーシーズ";
+            this.アーシーズToolStripMenuItem.Click += new System.EventHandler(this.アーシーズToolStripMenuItem_Click);
+            this.エアロスToolStripMenuItem.Name = "エアロスToolStripMenuItem";
+            this.エアロスToolStripMenuItem.Size = new System.Drawing.Size(0x7d, 0x16);
+            this.エアロスToolStripMenuItem.Text = "エアロス";
+            this.エアロスToolStripMenuItem.Click += new System.EventHandler(this.エアロスToolStripMenuItem_Click);
+            this.アクアンズToolStripMenuItem.Name = "アクアンズToolStripMenuItem";
+            this.アクアンズToolStripMenuItem.Size = new System.Drawing.Size(0x7d, 0x16);
+            this.アクアンズToolStripMenuItem.Text = "アクアンズ";
+            this.アクアンズToolStripMenuItem.Click += new System.EventHandler(this.アクアンズToolStripMenuItem_Click);
+            this.フレイミーズToolStripMenuItem.Name = "フレイミーズToolStripMenuItem";
+            this.フレイミーズToolStripMenuItem.Size = new System.Drawing.Size(0x7d, 0x16);
+            this.フレイミーズToolStripMenuItem.Text = "フレイミーズ";
+            this.フレイミーズToolStripMenuItem.Click += new System.EventHandler(this.フレイミーズToolStripMenuItem_Click);
+            this.シルフToolStripMenuItem.Name = "シルフToolStripMenuItem";
+            this.シルフToolStripMenuItem.Size = new System.Drawing.Size(0x7d, 0x16);
+            this.シルフToolStripMenuItem.Text = "シルフ";
+            this.シルフToolStripMenuItem.Click += new System.EventHandler(this.シルフToolStripMenuItem_Click);
+            this.ウンディーネToolStripMenuItem.Name = "ウンディーネToolStripMenuItem";
+            this.ウンディーネToolStripMenuItem.Size = new System.Drawing.Size(0x7d, 0x16);
+            this.ウンディーネToolStripMenuItem.Text = "ウンディーネ";
+            this.ウンディーネToolStripMenuItem.Click += new System.EventHandler(this.ウンディーネToolStripMenuItem_Click);
+            this.御霊ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.アラミタマToolStripMenuItem, this.ニギミタマToolStripMenuItem, this.クシミタマToolStripMenuItem, this.サキミタマToolStripMenuItem });
+            this.御霊ToolStripMenuItem.Name = "御霊ToolStripMenuItem";
+            this.御霊ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.御霊ToolStripMenuItem.Text = "御魂";
+            this.アラミタマToolStripMenuItem.Name = "アラミタマToolStripMenuItem";
+            this.アラミタマToolStripMenuItem.Size = new System.Drawing.Size(0x72, 0x16);
+            this.アラミタマToolStripMenuItem.Text = "アラミタマ";
+            this.アラミタマToolStripMenuItem.Click += new System.EventHandler(this.アラミタマToolStripMenuItem_Click);
+            this.ニギミタマToolStripMenuItem.Name = "ニギミタマToolStripMenuItem";
+            this.ニギミタマToolStripMenuItem.Size = new System.Drawing.Size(0x72, 0x16);
+            this.ニギミタマToolStripMenuItem.Text = "ニギミタマ";
+            this.ニギミタマToolStripMenuItem.Click += new System.EventHandler(this.ニギミタマToolStripMenuItem_Click);
+            this.クシミタマToolStripMenuItem.Name = "クシミタマToolStripMenuItem";
+            this.クシミタマToolStripMenuItem.Size = new System.Drawing.Size(0x72, 0x16);
+            this.クシミタマToolStripMenuItem.Text = "クシミタマ";
+            this.クシミタマToolStripMenuItem.Click += new System.EventHandler(this.クシミタマToolStripMenuItem_Click);
+            this.サキミタマToolStripMenuItem.Name = "サキミタマToolStripMenuItem";
+            this.サキミタマToolStripMenuItem.Size = new System.Drawing.Size(0x72, 0x16);
+            this.サキミタマToolStripMenuItem.Text = "サキミタマ";
+            this.サキミタマToolStripMenuItem.Click += new System.EventHandler(this.サキミタマToolStripMenuItem_Click);
+            this.魔人ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.ビンボウガミToolStripMenuItem, this.アリスToolStripMenuItem, this.ホワイトライダーToolStripMenuItem, this.レッドライダーToolStripMenuItem, this.ヤクビョウガミToolStripMenuItem, this.ブラックライダーToolStripMenuItem, this.ペイルライダーToolStripMenuItem });
+            this.魔人ToolStripMenuItem.Name = "魔人ToolStripMenuItem";
+            this.魔人ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.魔人ToolStripMenuItem.Text = "魔人";
+            this.ビンボウガミToolStripMenuItem.Name = "ビンボウガミToolStripMenuItem";
+            this.ビンボウガミToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.ビンボウガミToolStripMenuItem.Text = "ビンボウガミ";
+            this.ビンボウガミToolStripMenuItem.Click += new System.EventHandler(this.ビンボウガミToolStripMenuItem_Click);
+            this.アリスToolStripMenuItem.Name = "アリスToolStripMenuItem";
+            this.アリスToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.アリスToolStripMenuItem.Text = "アリス";
+            this.アリスToolStripMenuItem.Click += new System.EventHandler(this.アリスToolStripMenuItem_Click);
+            this.ホワイトライダーToolStripMenuItem.Name = "ホワイトライダーToolStripMenuItem";
+            this.ホワイトライダーToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.ホワイトライダーToolStripMenuItem.Text = "ホワイトライダー";
+            this.ホワイトライダーToolStripMenuItem.Click += new System.EventHandler(this.ホワイトライダーToolStripMenuItem_Click);
+            this.レッドライダーToolStripMenuItem.Name = "レッドライダーToolStripMenuItem";
+            this.レッドライダーToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.レッドライダーToolStripMenuItem.Text = "レッドライダー";
+            this.レッドライダーToolStripMenuItem.Click += new System.EventHandler(this.レッドライダーToolStripMenuItem_Click);
+            this.ヤクビョウガミToolStripMenuItem.Name = "ヤクビョウガミToolStripMenuItem";
+            this.ヤクビョウガミToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.ヤクビョウガミToolStripMenuItem.Text = "ヤクビョウガミ";
+            this.ヤクビョウガミToolStripMenuItem.Click += new System.EventHandler(this.ヤクビョウガミToolStripMenuItem_Click);
+            this.ブラックライダーToolStripMenuItem.Name = "ブラックライダーToolStripMenuItem";
+            this.ブラックライダーToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.ブラックライダーToolStripMenuItem.Text = "ブラックライダー";
+            this.ブラックライダーToolStripMenuItem.Click += new System.EventHandler(this.ブラックライダーToolStripMenuItem_Click);
+            this.ペイルライダーToolStripMenuItem.Name = "ペイルライダーToolStripMenuItem";
+            this.ペイルライダーToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.ペイルライダーToolStripMenuItem.Text = "ペイルライダー";
+            this.ペイルライダーToolStripMenuItem.Click += new System.EventHandler(this.ペイルライダーToolStripMenuItem_Click);
+            this.禍津ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.ゾンビーToolStripMenuItem, this.レディゾンビーToolStripMenuItem, this.ヨミクグツ甲ToolStripMenuItem, this.ヨミクグツ乙ToolStripMenuItem, this.ゾンビージュンサToolStripMenuItem, this.うごく外国人形ToolStripMenuItem, this.ヒルコToolStripMenuItem, this.ゾンビーケンペイToolStripMenuItem, this.うごく死神人形ToolStripMenuItem, this.ヨミクグツ丙ToolStripMenuItem, 
+                this.赤マントToolStripMenuItem
+             });
+            this.禍津ToolStripMenuItem.Name = "禍津ToolStripMenuItem";
+            this.禍津ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.禍津ToolStripMenuItem.Text = "禍津";
+            this.ゾンビーToolStripMenuItem.Name = "ゾンビーToolStripMenuItem";
+            this.ゾンビーToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ゾンビーToolStripMenuItem.Text = "ゾンビー";
+            this.ゾンビーToolStripMenuItem.Click += new System.EventHandler(this.ゾンビーToolStripMenuItem_Click);
+            this.レディゾンビーToolStripMenuItem.Name = "レディゾンビーToolStripMenuItem";
+            this.レディゾンビーToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.レディゾンビーToolStripMenuItem.Text = "レディゾンビー";
+            this.レディゾンビーToolStripMenuItem.Click += new System.EventHandler(this.レディゾンビーToolStripMenuItem_Click);
+            this.ヨミクグツ甲ToolStripMenuItem.Name = "ヨミクグツ甲ToolStripMenuItem";
+            this.ヨミクグツ甲ToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ヨミクグツ甲ToolStripMenuItem.Text = "ヨミクグツ・甲";
+            this.ヨミクグツ甲ToolStripMenuItem.Click += new System.EventHandler(this.ヨミクグツ甲ToolStripMenuItem_Click);
+            this.ヨミクグツ乙ToolStripMenuItem.Name = "ヨミクグツ乙ToolStripMenuItem";
+            this.ヨミクグツ乙ToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ヨミクグツ乙ToolStripMenuItem.Text = "ヨミクグツ・乙";
+            this.ヨミクグツ乙ToolStripMenuItem.Click += new System.EventHandler(this.ヨミクグツ乙ToolStripMenuItem_Click);
+            this.ゾンビージュンサToolStripMenuItem.Name = "ゾンビージュンサToolStripMenuItem";
+            this.ゾンビージュンサToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ゾンビージュンサToolStripMenuItem.Text = "ゾンビージュンサ";
+            this.ゾンビージュンサToolStripMenuItem.Click += new System.EventHandler(this.ゾンビージュンサToolStripMenuItem_Click);
+            this.うごく外国人形ToolStripMenuItem.Name = "うごく外国人形ToolStripMenuItem";
+            this.うごく外国人形ToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.うごく外国人形ToolStripMenuItem.Text = "うごく外国人形";
+            this.うごく外国人形ToolStripMenuItem.Click += new System.EventHandler(this.うごく外国人形ToolStripMenuItem_Click);
+            this.ヒルコToolStripMenuItem.Name = "ヒルコToolStripMenuItem";
+            this.ヒルコToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ヒルコToolStripMenuItem.Text = "ヒルコ";
+            this.ヒルコToolStripMenuItem.Click += new System.EventHandler(this.ヒルコToolStripMenuItem_Click);
+            this.ゾンビーケンペイToolStripMenuItem.Name = "ゾンビーケンペイToolStripMenuItem";
+            this.ゾンビーケンペイToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ゾンビーケンペイToolStripMenuItem.Text = "ゾンビーケンペイ";
+            this.ゾンビーケンペイToolStripMenuItem.Click += new System.EventHandler(this.ゾンビーケンペイToolStripMenuItem_Click);
+            this.うごく死神人形ToolStripMenuItem.Name = "うごく死神人形ToolStripMenuItem";
+            this.うごく死神人形ToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.うごく死神人形ToolStripMenuItem.Text = "うごく死神人形";
+            this.うごく死神人形ToolStripMenuItem.Click += new System.EventHandler(this.うごく死神人形ToolStripMenuItem_Click);
+            this.ヨミクグツ丙ToolStripMenuItem.Name = "ヨミクグツ丙ToolStripMenuItem";
+            this.ヨミクグツ丙ToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.ヨミクグツ丙ToolStripMenuItem.Text = "ヨミクグツ・丙";
+            this.ヨミクグツ丙ToolStripMenuItem.Click += new System.EventHandler(this.ヨミクグツ丙ToolStripMenuItem_Click);
+            this.赤マントToolStripMenuItem.Name = "赤マントToolStripMenuItem";
+            this.赤マントToolStripMenuItem.Size = new System.Drawing.Size(0x90, 0x16);
+            this.赤マントToolStripMenuItem.Text = "赤マント";
+            this.赤マントToolStripMenuItem.Click += new System.EventHandler(this.赤マントToolStripMenuItem_Click);
+            this.ctn_battle_skill.Items.AddRange(new ToolStripItem[] { this.物理ToolStripMenuItem, this.銃撃ToolStripMenuItem, this.火炎ToolStripMenuItem, this.氷結ToolStripMenuItem, this.電撃ToolStripMenuItem, this.衝撃ToolStripMenuItem, this.呪殺ToolStripMenuItem, this.精神ToolStripMenuItem, this.万能ToolStripMenuItem, this.回復ToolStripMenuItem, this.補助ToolStripMenuItem });
+            this.ctn_battle_skill.Name = "ctn_battle_skill";
+            this.ctn_battle_skill.RenderMode = ToolStripRenderMode.System;
+            this.ctn_battle_skill.ShowImageMargin = false;
+            this.ctn_battle_skill.ShowItemToolTips = false;
+            this.ctn_battle_skill.Size = new System.Drawing.Size(70, 0xf6);
+            this.物理ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.連撃ToolStripMenuItem, this.雄渾撃ToolStripMenuItem, this.大暴れToolStripMenuItem, this.瘴毒撃ToolStripMenuItem, this.鷹円弾ToolStripMenuItem, this.突進ToolStripMenuItem, this.猛突進ToolStripMenuItem, this.回し蹴りToolStripMenuItem, this.白兵格戦ToolStripMenuItem, this.回転波動ToolStripMenuItem, 
+                this.合体技ToolStripMenuItem
+             });
+            this.物理ToolStripMenuItem.Name = "物理ToolStripMenuItem";
+            this.物理ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.物理ToolStripMenuItem.Text = "物理";
+            this.連撃ToolStripMenuItem.Name = "連撃ToolStripMenuItem";
+            this.連撃ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.連撃ToolStripMenuItem.Text = "連撃";
+            this.連撃ToolStripMenuItem.Click += new System.EventHandler(this.連撃ToolStripMenuItem_Click);
+            this.雄渾撃ToolStripMenuItem.Name = "雄渾撃ToolStripMenuItem";
+            this.雄渾撃ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.雄渾撃ToolStripMenuItem.Text = "雄渾撃";
+            this.雄渾撃ToolStripMenuItem.Click += new System.EventHandler(this.雄渾撃ToolStripMenuItem_Click);
+            this.大暴れToolStripMenuItem.Name = "大暴れToolStripMenuItem";
+            this.大暴れToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.大暴れToolStripMenuItem.Text = "大暴れ";
+            this.大暴れToolStripMenuItem.Click += new System.EventHandler(this.大暴れToolStripMenuItem_Click);
+            this.瘴毒撃ToolStripMenuItem.Name = "瘴毒撃ToolStripMenuItem";
+            this.瘴毒撃ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.瘴毒撃ToolStripMenuItem.Text = "瘴毒撃";
+            this.瘴毒撃ToolStripMenuItem.Click += new System.EventHandler(this.瘴毒撃ToolStripMenuItem_Click);
+            this.鷹円弾ToolStripMenuItem.Name = "鷹円弾ToolStripMenuItem";
+            this.鷹円弾ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.鷹円弾ToolStripMenuItem.Text = "鷹円弾";
+            this.鷹円弾ToolStripMenuItem.Click += new System.EventHandler(this.鷹円弾ToolStripMenuItem_Click);
+            this.突進ToolStripMenuItem.Name = "突進ToolStripMenuItem";
+            this.突進ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.突進ToolStripMenuItem.Text = "突進";
+            this.突進ToolStripMenuItem.Click += new System.EventHandler(this.突進ToolStripMenuItem_Click);
+            this.猛突進ToolStripMenuItem.Name = "猛突進ToolStripMenuItem";
+            this.猛突進ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.猛突進ToolStripMenuItem.Text = "猛突進";
+            this.猛突進ToolStripMenuItem.Click += new System.EventHandler(this.猛突進ToolStripMenuItem_Click);
+            this.回し蹴りToolStripMenuItem.Name = "回し蹴りToolStripMenuItem";
+            this.回し蹴りToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.回し蹴りToolStripMenuItem.Text = "回し蹴り";
+            this.回し蹴りToolStripMenuItem.Click += new System.EventHandler(this.回し蹴りToolStripMenuItem_Click);
+            this.白兵格戦ToolStripMenuItem.Name = "白兵格戦ToolStripMenuItem";
+            this.白兵格戦ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.白兵格戦ToolStripMenuItem.Text = "白兵格戦";
+            this.白兵格戦ToolStripMenuItem.Click += new System.EventHandler(this.白兵格戦ToolStripMenuItem_Click);
+            this.回転波動ToolStripMenuItem.Name = "回転波動ToolStripMenuItem";
+            this.回転波動ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.回転波動ToolStripMenuItem.Text = "回転波動";
+            this.回転波動ToolStripMenuItem.Click += new System.EventHandler(this.回転波動ToolStripMenuItem_Click);
+            this.合体技ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.脳天割りToolStripMenuItem, this.十文字斬りToolStripMenuItem, this.震天大雷ToolStripMenuItem });
+            this.合体技ToolStripMenuItem.Name = "合体技ToolStripMenuItem";
+            this.合体技ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.合体技ToolStripMenuItem.Text = "合体技";
+            this.脳天割りToolStripMenuItem.Name = "脳天割りToolStripMenuItem";
+            this.脳天割りToolStripMenuItem.Size = new System.Drawing.Size(0x7e, 0x16);
+            this.脳天割りToolStripMenuItem.Text = "脳天割り";
+            this.脳天割りToolStripMenuItem.Click += new System.EventHandler(this.脳天割りToolStripMenuItem_Click);
+            this.十文字斬りToolStripMenuItem.Name = "十文字斬りToolStripMenuItem";
+            this.十文字斬りToolStripMenuItem.Size = new System.Drawing.Size(0x7e, 0x16);
+            this.十文字斬りToolStripMenuItem.Text = "十文字斬り";
+            this.十文字斬りToolStripMenuItem.Click += new System.EventHandler(this.十文字斬りToolStripMenuItem_Click);
+            this.震天大雷ToolStripMenuItem.Name = "震天大雷ToolStripMenuItem";
+            this.震天大雷ToolStripMenuItem.Size = new System.Drawing.Size(0x7e, 0x16);
+            this.震天大雷ToolStripMenuItem.Text = "震天大雷";
+            this.震天大雷ToolStripMenuItem.Click += new System.EventHandler(this.震天大雷ToolStripMenuItem_Click);
+            this.銃撃ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.機銃乱射ToolStripMenuItem, this.機銃速射ToolStripMenuItem, this.銃撃ToolStripMenuItem1 });
+            this.銃撃ToolStripMenuItem.Name = "銃撃ToolStripMenuItem";
+            this.銃撃ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.銃撃ToolStripMenuItem.Text = "銃撃";
+            this.機銃乱射ToolStripMenuItem.Name = "機銃乱射ToolStripMenuItem";
+            this.機銃乱射ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.機銃乱射ToolStripMenuItem.Text = "機銃乱射";
+            this.機銃乱射ToolStripMenuItem.Click += new System.EventHandler(this.機銃乱射ToolStripMenuItem_Click);
+            this.機銃速射ToolStripMenuItem.Name = "機銃速射ToolStripMenuItem";
+            this.機銃速射ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.機銃速射ToolStripMenuItem.Text = "機銃速射";
+            this.機銃速射ToolStripMenuItem.Click += new System.EventHandler(this.機銃速射ToolStripMenuItem_Click);
+            this.銃撃ToolStripMenuItem1.Name = "銃撃ToolStripMenuItem1";
+            this.銃撃ToolStripMenuItem1.Size = new System.Drawing.Size(0x76, 0x16);
+            this.銃撃ToolStripMenuItem1.Text = "銃撃";
+            this.銃撃ToolStripMenuItem1.Click += new System.EventHandler(this.銃撃ToolStripMenuItem1_Click);
+            this.火炎ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.アギToolStripMenuItem, this.アギダインToolStripMenuItem, this.マハラギToolStripMenuItem, this.マハラギダインToolStripMenuItem, this.アギラティToolStripMenuItem, this.ファイアブレスToolStripMenuItem, this.地獄の業火ToolStripMenuItem, this.合体技ToolStripMenuItem1 });
+            this.火炎ToolStripMenuItem.Name = "火炎ToolStripMenuItem";
+            this.火炎ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.火炎ToolStripMenuItem.Text = "火炎";
+            this.アギToolStripMenuItem.Name = "アギToolStripMenuItem";
+            this.アギToolStripMenuItem.Size = new System.Drawing.Size(140, 0x16);
+            this.アギToolStripMenuItem.Text = "アギ";
+            this.アギToolStripMenuItem.Click += new System.EventHandler(this.アギToolStripMenuItem_Click);
+            this.アギダインToolStripMenuItem.Name = "アギダインToolStripMenuItem";
+            this.アギダインToolStripMenuItem.Size = new System.Drawing.Size(140, 0x16);
+            this.アギダインToolStripMenuItem.Text = "アギダイン";
+            this.アギダインToolStripMenuItem.Click += new System.EventHandler(this.アギダインToolStripMenuItem_Click);
+            this.マハラギToolStripMenuItem.Name = "マハラギToolStripMenuItem";
+            this.マハラギToolStripMenuItem.Size = new System.Drawing.Size(140, 0x16);
+            this.マハラギToolStripMenuItem.Text = "マハ・ラギ";
+            this.マハラギToolStripMenuItem.Click += new System.EventHandler(this.マハラギToolStripMenuItem_Click);
+            this.マハラギダインToolStripMenuItem.Name = "マハラギダインToolStripMenuItem";
+            this.マハラギダインToolStripMenuItem.Size = new System.Drawing.Size(140, 0x16);
+            this.マハラギダインToolStripMenuItem.Text = "マハ・ラギダイン";
+            this.マハラギダインToolStripMenuItem.Click += new System.EventHandler(this.マハラギダインToolStripMenuItem_Click);
+            this.アギラティToolStripMenuItem.Name = "アギラティToolStripMenuItem";
+            this.アギラティToolStripMenuItem.Size = new System.Drawing.Size(140, 0x16);
+            this.アギラティToolStripMenuItem.Text = "アギ・ラティ";
+            this.アギラティToolStripMenuItem.Click += new System.EventHandler(this.アギラティToolStripMenuItem_Click);
+            this.ファイアブレスToolStripMenuItem.Name = "ファイアブレスToolStripMenuItem";
+            this.ファイアブレスToolStripMenuItem.Size = new System.Drawing.Size(140, 0x16);
+            this.ファイアブレスToolStripMenuItem.Text = "ファイアブレス";
+            this.ファイアブレスToolStripMenuItem.Click += new System.EventHandler(this.ファイアブレスToolStripMenuItem_Click);
+            this.地獄の業火ToolStripMenuItem.Name = "地獄の業火ToolStripMenuItem";
+            this.地獄の業火ToolStripMenuItem.Size = new System.Drawing.Size(140, 0x16);
+            this.地獄の業火ToolStripMenuItem.Text = "地獄の業火";
+            this.地獄の業火ToolStripMenuItem.Click += new System.EventHandler(this.地獄の業火ToolStripMenuItem_Click);
+            this.合体技ToolStripMenuItem1.DropDownItems.AddRange(new ToolStripItem[] { this.紅蓮忠義斬ToolStripMenuItem, this.大紅蓮忠義斬ToolStripMenuItem, this.極紅蓮忠義斬ToolStripMenuItem });
+            this.合体技ToolStripMenuItem1.Name = "合体技ToolStripMenuItem1";
+            this.合体技ToolStripMenuItem1.Size = new System.Drawing.Size(140, 0x16);
+            this.合体技ToolStripMenuItem1.Text = "合体技";
+            this.紅蓮忠義斬ToolStripMenuItem.Name = "紅蓮忠義斬ToolStripMenuItem";
+            this.紅蓮忠義斬ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.紅蓮忠義斬ToolStripMenuItem.Text = "紅蓮忠義斬";
+            this.紅蓮忠義斬ToolStripMenuItem.Click += new System.EventHandler(this.紅蓮忠義斬ToolStripMenuItem_Click);
+            this.大紅蓮忠義斬ToolStripMenuItem.Name = "大紅蓮忠義斬ToolStripMenuItem";
+            this.大紅蓮忠義斬ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.大紅蓮忠義斬ToolStripMenuItem.Text = "大紅蓮忠義斬";
+            this.大紅蓮忠義斬ToolStripMenuItem.Click += new System.EventHandler(this.大紅蓮忠義斬ToolStripMenuItem_Click);
+            this.極紅蓮忠義斬ToolStripMenuItem.Name = "極紅蓮忠義斬ToolStripMenuItem";
+            this.極紅蓮忠義斬ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.極紅蓮忠義斬ToolStripMenuItem.Text = "極紅蓮忠義斬";
+            this.極紅蓮忠義斬ToolStripMenuItem.Click += new System.EventHandler(this.極紅蓮忠義斬ToolStripMenuItem_Click);
+            this.氷結ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.ブフToolStripMenuItem, this.ブフダインToolStripMenuItem, this.マハブフToolStripMenuItem, this.マハブフダインToolStripMenuItem, this.ブフラティToolStripMenuItem, this.絶対零度ToolStripMenuItem, this.コキュートスToolStripMenuItem, this.合体技ToolStripMenuItem2
+             });
+            this.氷結ToolStripMenuItem.Name = "氷結ToolStripMenuItem";
+            this.氷結ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.氷結ToolStripMenuItem.Text = "氷結";
+            this.ブフToolStripMenuItem.Name = "ブフToolStripMenuItem";
+            this.ブフToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.ブフToolStripMenuItem.Text = "ブフ";
+            this.ブフToolStripMenuItem.Click += new System.EventHandler(this.ブフToolStripMenuItem_Click);
+            this.ブフダインToolStripMenuItem.Name = "ブフダインToolStripMenuItem";
+            this.ブフダインToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.ブフダインToolStripMenuItem.Text = "ブフダイン";
+            this.ブフダインToolStripMenuItem.Click += new System.EventHandler(this.ブフダインToolStripMenuItem_Click);
+            this.マハブフToolStripMenuItem.Name = "マハブフToolStripMenuItem";
+            this.マハブフToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.マハブフToolStripMenuItem.Text = "マハ・ブフ";
+            this.マハブフToolStripMenuItem.Click += new System.EventHandler(this.マハブフToolStripMenuItem_Click);
+            this.マハブフダインToolStripMenuItem.Name = "マハブフダインToolStripMenuItem";
+            this.マハブフダインToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.マハブフダインToolStripMenuItem.Text = "マハ・ブフダイン";
+            this.マハブフダインToolStripMenuItem.Click += new System.EventHandler(this.マハブフダインToolStripMenuItem_Click);
+            this.ブフラティToolStripMenuItem.Name = "ブフラティToolStripMenuItem";
+            this.ブフラティToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.ブフラティToolStripMenuItem.Text = "ブフ・ラティ";
+            this.ブフラティToolStripMenuItem.Click += new System.EventHandler(this.ブフラティToolStripMenuItem_Click);
+            this.絶対零度ToolStripMenuItem.Name = "絶対零度ToolStripMenuItem";
+            this.絶対零度ToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.絶対零度ToolStripMenuItem.Text = "絶対零度";
+            this.絶対零度ToolStripMenuItem.Click += new System.EventHandler(this.絶対零度ToolStripMenuItem_Click);
+            this.コキュートスToolStripMenuItem.Name = "コキュートスToolStripMenuItem";
+            this.コキュートスToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.コキュートスToolStripMenuItem.Text = "コキュートス";
+            this.コキュートスToolStripMenuItem.Click += new System.EventHandler(this.コキュートスToolStripMenuItem_Click);
+            this.合体技ToolStripMenuItem2.DropDownItems.AddRange(new ToolStripItem[] { this.銀氷忠義斬ToolStripMenuItem, this.大銀氷忠義斬ToolStripMenuItem, this.極銀氷忠義斬ToolStripMenuItem });
+            this.合体技ToolStripMenuItem2.Name = "合体技ToolStripMenuItem2";
+            this.合体技ToolStripMenuItem2.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.合体技ToolStripMenuItem2.Text = "合体技";
+            this.銀氷忠義斬ToolStripMenuItem.Name = "銀氷忠義斬ToolStripMenuItem";
+            this.銀氷忠義斬ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.銀氷忠義斬ToolStripMenuItem.Text = "銀氷忠義斬";
+            this.銀氷忠義斬ToolStripMenuItem.Click += new System.EventHandler(this.銀氷忠義斬ToolStripMenuItem_Click);
+            this.大銀氷忠義斬ToolStripMenuItem.Name = "大銀氷忠義斬ToolStripMenuItem";
+            this.大銀氷忠義斬ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.大銀氷忠義斬ToolStripMenuItem.Text = "大銀氷忠義斬";
+            this.大銀氷忠義斬ToolStripMenuItem.Click += new System.EventHandler(this.大銀氷忠義斬ToolStripMenuItem_Click);
+            this.極銀氷忠義斬ToolStripMenuItem.Name = "極銀氷忠義斬ToolStripMenuItem";
+            this.極銀氷忠義斬ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.極銀氷忠義斬ToolStripMenuItem.Text = "極銀氷忠義斬";
+            this.極銀氷忠義斬ToolStripMenuItem.Click += new System.EventHandler(this.極銀氷忠義斬ToolStripMenuItem_Click);
+            this.電撃ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.ジオToolStripMenuItem, this.ジオダインToolStripMenuItem, this.マハジオToolStripMenuItem, this.マハジオダインToolStripMenuItem, this.ジオラティToolStripMenuItem, this.ショックウェーブToolStripMenuItem, this.大放電ToolStripMenuItem, this.合体技ToolStripMenuItem3
+             });
+            this.電撃ToolStripMenuItem.Name = "電撃ToolStripMenuItem";
+            this.電撃ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.電撃ToolStripMenuItem.Text = "電撃";
+            this.ジオToolStripMenuItem.Name = "ジオToolStripMenuItem";
+            this.ジオToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.ジオToolStripMenuItem.Text = "ジオ";
+            this.ジオToolStripMenuItem.Click += new System.EventHandler(this.ジオToolStripMenuItem_Click);
+            this.ジオダインToolStripMenuItem.Name = "ジオダインToolStripMenuItem";
+            this.ジオダインToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.ジオダインToolStripMenuItem.Text = "ジオダイン";
+            this.ジオダインToolStripMenuItem.Click += new System.EventHandler(this.ジオダインToolStripMenuItem_Click);
+            this.マハジオToolStripMenuItem.Name = "マハジオToolStripMenuItem";
+            this.マハジオToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.マハジオToolStripMenuItem.Text = "マハ・ジオ";
+            this.マハジオToolStripMenuItem.Click += new System.EventHandler(this.マハジオToolStripMenuItem_Click);
+            this.マハジオダインToolStripMenuItem.Name = "マハジオダインToolStripMenuItem";
+            this.マハジオダインToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.マハジオダインToolStripMenuItem.Text = "マハ・ジオダイン";
+            this.マハジオダインToolStripMenuItem.Click += new System.EventHandler(this.マハジオダインToolStripMenuItem_Click);
+            this.ジオラティToolStripMenuItem.Name = "ジオラティToolStripMenuItem";
+            this.ジオラティToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.ジオラティToolStripMenuItem.Text = "ジオ・ラティ";
+            this.ジオラティToolStripMenuItem.Click += new System.EventHandler(this.ジオラティToolStripMenuItem_Click);
+            this.ショックウェーブToolStripMenuItem.Name = "ショックウェーブToolStripMenuItem";
+            this.ショックウェーブToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.ショックウェーブToolStripMenuItem.Text = "ショックウェーブ";
+            this.ショックウェーブToolStripMenuItem.Click += new System.EventHandler(this.ショックウェーブToolStripMenuItem_Click);
+            this.大放電ToolStripMenuItem.Name = "大放電ToolStripMenuItem";
+            this.大放電ToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.大放電ToolStripMenuItem.Text = "大放電";
+            this.大放電ToolStripMenuItem.Click += new System.EventHandler(this.大放電ToolStripMenuItem_Click);
+            this.合体技ToolStripMenuItem3.DropDownItems.AddRange(new ToolStripItem[] { this.雷電忠義突ToolStripMenuItem, this.大雷電忠義突ToolStripMenuItem, this.極雷電忠義突ToolStripMenuItem });
+            this.合体技ToolStripMenuItem3.Name = "合体技ToolStripMenuItem3";
+            this.合体技ToolStripMenuItem3.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.合体技ToolStripMenuItem3.Text = "合体技";
+            this.雷電忠義突ToolStripMenuItem.Name = "雷電忠義突ToolStripMenuItem";
+            this.雷電忠義突ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.雷電忠義突ToolStripMenuItem.Text = "雷電忠義突";
+            this.雷電忠義突ToolStripMenuItem.Click += new System.EventHandler(this.雷電忠義突ToolStripMenuItem_Click);
+            this.大雷電忠義突ToolStripMenuItem.Name = "大雷電忠義突ToolStripMenuItem";
+            this.大雷電忠義突ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.大雷電忠義突ToolStripMenuItem.Text = "大雷電忠義突";
+            this.大雷電忠義突ToolStripMenuItem.Click += new System.EventHandler(this.大雷電忠義突ToolStripMenuItem_Click);
+            this.極雷電忠義突ToolStripMenuItem.Name = "極雷電忠義突ToolStripMenuItem";
+            this.極雷電忠義突ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.極雷電忠義突ToolStripMenuItem.Text = "極雷電忠義突";
+            this.極雷電忠義突ToolStripMenuItem.Click += new System.EventHandler(this.極雷電忠義突ToolStripMenuItem_Click);
+            this.衝撃ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.ザンToolStripMenuItem, this.ザンダインToolStripMenuItem, this.マハザンToolStripMenuItem, this.マハザンダインToolStripMenuItem, this.ザンラティToolStripMenuItem, this.真空刃ToolStripMenuItem, this.テンペストToolStripMenuItem, this.合体技ToolStripMenuItem4
+             });
+            this.衝撃ToolStripMenuItem.Name = "衝撃ToolStripMenuItem";
+            this.衝撃ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.衝撃ToolStripMenuItem.Text = "衝撃";
+            this.ザンToolStripMenuItem.Name = "ザンToolStripMenuItem";
+            this.ザンToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.ザンToolStripMenuItem.Text = "ザン";
+            this.ザンToolStripMenuItem.Click += new System.EventHandler(this.ザンToolStripMenuItem_Click);
+            this.ザンダインToolStripMenuItem.Name = "ザンダインToolStripMenuItem";
+            this.ザンダインToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.ザンダインToolStripMenuItem.Text = "ザンダイン";
+            this.ザンダインToolStripMenuItem.Click += new System.EventHandler(this.ザンダインToolStripMenuItem_Click);
+            this.マハザンToolStripMenuItem.Name = "マハザンToolStripMenuItem";
+            this.マハザンToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.マハザンToolStripMenuItem.Text = "マハ・ザン";
+            this.マハザンToolStripMenuItem.Click += new System.EventHandler(this.マハザンToolStripMenuItem_Click);
+            this.マハザンダインToolStripMenuItem.Name = "マハザンダインToolStripMenuItem";
+            this.マハザンダインToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.マハザンダインToolStripMenuItem.Text = "マハ・ザンダイン";
+            this.マハザンダインToolStripMenuItem.Click += new System.EventHandler(this.マハザンダインToolStripMenuItem_Click);
+            this.ザンラティToolStripMenuItem.Name = "ザンラティToolStripMenuItem";
+            this.ザンラティToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.ザンラティToolStripMenuItem.Text = "ザン・ラティ";
+            this.ザンラティToolStripMenuItem.Click += new System.EventHandler(this.ザンラティToolStripMenuItem_Click);
+            this.真空刃ToolStripMenuItem.Name = "真空刃ToolStripMenuItem";
+            this.真空刃ToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.真空刃ToolStripMenuItem.Text = "真空刃";
+            this.真空刃ToolStripMenuItem.Click += new System.EventHandler(this.真空刃ToolStripMenuItem_Click);
+            this.テンペストToolStripMenuItem.Name = "テンペストToolStripMenuItem";
+            this.テンペストToolStripMenuItem.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.テンペストToolStripMenuItem.Text = "テンペスト";
+            this.テンペストToolStripMenuItem.Click += new System.EventHandler(this.テンペストToolStripMenuItem_Click);
+            this.合体技ToolStripMenuItem4.DropDownItems.AddRange(new ToolStripItem[] { this.疾風忠義突ToolStripMenuItem, this.大疾風忠義突ToolStripMenuItem, this.極疾風忠義突ToolStripMenuItem });
+            this.合体技ToolStripMenuItem4.Name = "合体技ToolStripMenuItem4";
+            this.合体技ToolStripMenuItem4.Size = new System.Drawing.Size(0x8d, 0x16);
+            this.合体技ToolStripMenuItem4.Text = "合体技";
+            this.疾風忠義突ToolStripMenuItem.Name = "疾風忠義突ToolStripMenuItem";
+            this.疾風忠義突ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.疾風忠義突ToolStripMenuItem.Text = "疾風忠義突";
+            this.疾風忠義突ToolStripMenuItem.Click += new System.EventHandler(this.疾風忠義突ToolStripMenuItem_Click);
+            this.大疾風忠義突ToolStripMenuItem.Name = "大疾風忠義突ToolStripMenuItem";
+            this.大疾風忠義突ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.大疾風忠義突ToolStripMenuItem.Text = "大疾風忠義突";
+            this.大疾風忠義突ToolStripMenuItem.Click += new System.EventHandler(this.大疾風忠義突ToolStripMenuItem_Click);
+            this.極疾風忠義突ToolStripMenuItem.Name = "極疾風忠義突ToolStripMenuItem";
+            this.極疾風忠義突ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.極疾風忠義突ToolStripMenuItem.Text = "極疾風忠義突";
+            this.極疾風忠義突ToolStripMenuItem.Click += new System.EventHandler(this.極疾風忠義突ToolStripMenuItem_Click);
+            this.呪殺ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.ムドToolStripMenuItem, this.マハムドToolStripMenuItem, this.マハムドオンToolStripMenuItem, this.合体技ToolStripMenuItem5 });
+            this.呪殺ToolStripMenuItem.Name = "呪殺ToolStripMenuItem";
+            this.呪殺ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.呪殺ToolStripMenuItem.Text = "呪殺";
+            this.ムドToolStripMenuItem.Name = "ムドToolStripMenuItem";
+            this.ムドToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.ムドToolStripMenuItem.Text = "ムド";
+            this.ムドToolStripMenuItem.Click += new System.EventHandler(this.ムドToolStripMenuItem_Click);
+            this.マハムドToolStripMenuItem.Name = "マハムドToolStripMenuItem";
+            this.マハムドToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.マハムドToolStripMenuItem.Text = "マハ・ムド";
+            this.マハムドToolStripMenuItem.Click += new System.EventHandler(this.マハムドToolStripMenuItem_Click);
+            this.マハムドオンToolStripMenuItem.Name = "マハムドオンToolStripMenuItem";
+            this.マハムドオンToolStripMenuItem.Size = new System.Drawing.Size(0x84, 0x16);
+            this.マハムドオンToolStripMenuItem.Text = "マハ・ムドオン";
+            this.マハムドオンToolStripMenuItem.Click += new System.EventHandler(this.マハムドオンToolStripMenuItem_Click);
+            this.合体技ToolStripMenuItem5.DropDownItems.AddRange(new ToolStripItem[] { this.外法忠義壊ToolStripMenuItem, this.大外法忠義壊ToolStripMenuItem, this.極外法忠義壊ToolStripMenuItem, this.死亡告知ToolStripMenuItem, this.永眠の誘いToolStripMenuItem });
+            this.合体技ToolStripMenuItem5.Name = "合体技ToolStripMenuItem5";
+            this.合体技ToolStripMenuItem5.Size = new System.Drawing.Size(0x84, 0x16);
+            this.合体技ToolStripMenuItem5.Text = "合体技";
+            this.外法忠義壊ToolStripMenuItem.Name = "外法忠義壊ToolStripMenuItem";
+            this.外法忠義壊ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.外法忠義壊ToolStripMenuItem.Text = "外法忠義壊";
+            this.外法忠義壊ToolStripMenuItem.Click += new System.EventHandler(this.外法忠義壊ToolStripMenuItem_Click);
+            this.大外法忠義壊ToolStripMenuItem.Name = "大外法忠義壊ToolStripMenuItem";
+            this.大外法忠義壊ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.大外法忠義壊ToolStripMenuItem.Text = "大外法忠義壊";
+            this.大外法忠義壊ToolStripMenuItem.Click += new System.EventHandler(this.大外法忠義壊ToolStripMenuItem_Click);
+            this.極外法忠義壊ToolStripMenuItem.Name = "極外法忠義壊ToolStripMenuItem";
+            this.極外法忠義壊ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.極外法忠義壊ToolStripMenuItem.Text = "極外法忠義壊";
+            this.極外法忠義壊ToolStripMenuItem.Click += new System.EventHandler(this.極外法忠義壊ToolStripMenuItem_Click);
+            this.死亡告知ToolStripMenuItem.Name = "死亡告知ToolStripMenuItem";
+            this.死亡告知ToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.死亡告知ToolStripMenuItem.Text = "死亡告知";
+            this.死亡告知ToolStripMenuItem.Click += new System.EventHandler(this.死亡告知ToolStripMenuItem_Click);
+            this.永眠の誘いToolStripMenuItem.Name = "永眠の誘いToolStripMenuItem";
+            this.永眠の誘いToolStripMenuItem.Size = new System.Drawing.Size(0x8e, 0x16);
+            this.永眠の誘いToolStripMenuItem.Text = "永眠の誘い";
+            this.永眠の誘いToolStripMenuItem.Click += new System.EventHandler(this.永眠の誘いToolStripMenuItem_Click);
+            this.精神ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.マリンカリンToolStripMenuItem, this.ドルミナーToolStripMenuItem, this.プリンパToolStripMenuItem, this.マカジャマToolStripMenuItem, this.ペトラToolStripMenuItem, this.錯乱の奇声ToolStripMenuItem, this.たたり艶電ToolStripMenuItem });
+            this.精神ToolStripMenuItem.Name = "精神ToolStripMenuItem";
+            this.精神ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.精神ToolStripMenuItem.Text = "精神";
+            this.マリンカリンToolStripMenuItem.Name = "マリンカリンToolStripMenuItem";
+            this.マリンカリンToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.マリンカリンToolStripMenuItem.Text = "マリンカリン";
+            this.マリンカリンToolStripMenuItem.Click += new System.EventHandler(this.マリンカリンToolStripMenuItem_Click);
+            this.ドルミナーToolStripMenuItem.Name = "ドルミナーToolStripMenuItem";
+            this.ドルミナーToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.ドルミナーToolStripMenuItem.Text = "ドルミナー";
+            this.ドルミナーToolStripMenuItem.Click += new System.EventHandler(this.ドルミナーToolStripMenuItem_Click);
+            this.プリンパToolStripMenuItem.Name = "プリンパToolStripMenuItem";
+            this.プリンパToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.プリンパToolStripMenuItem.Text = "プリンパ";
+            this.プリンパToolStripMenuItem.Click += new System.EventHandler(this.プリンパToolStripMenuItem_Click);
+            this.マカジャマToolStripMenuItem.Name = "マカジャマToolStripMenuItem";
+            this.マカジャマToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.マカジャマToolStripMenuItem.Text = "マカジャマ";
+            this.マカジャマToolStripMenuItem.Click += new System.EventHandler(this.マカジャマToolStripMenuItem_Click);
+            this.ペトラToolStripMenuItem.Name = "ペトラToolStripMenuItem";
+            this.ペトラToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.ペトラToolStripMenuItem.Text = "ペトラ";
+            this.ペトラToolStripMenuItem.Click += new System.EventHandler(this.ペトラToolStripMenuItem_Click);
+            this.錯乱の奇声ToolStripMenuItem.Name = "錯乱の奇声ToolStripMenuItem";
+            this.錯乱の奇声ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.錯乱の奇声ToolStripMenuItem.Text = "錯乱の奇声";
+            this.錯乱の奇声ToolStripMenuItem.Click += new System.EventHandler(this.錯乱の奇声ToolStripMenuItem_Click);
+            this.たたり艶電ToolStripMenuItem.Name = "たたり艶電ToolStripMenuItem";
+            this.たたり艶電ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.たたり艶電ToolStripMenuItem.Text = "たたり艶電";
+            this.たたり艶電ToolStripMenuItem.Click += new System.EventHandler(this.たたり艶電ToolStripMenuItem_Click);
+            this.万能ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.メギドToolStripMenuItem, this.たたり生唾ToolStripMenuItem, this.合体技ToolStripMenuItem6 });
+            this.万能ToolStripMenuItem.Name = "万能ToolStripMenuItem";
+            this.万能ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.万能ToolStripMenuItem.Text = "万能";
+            this.メギドToolStripMenuItem.Name = "メギドToolStripMenuItem";
+            this.メギドToolStripMenuItem.Size = new System.Drawing.Size(120, 0x16);
+            this.メギドToolStripMenuItem.Text = "メギド";
+            this.メギドToolStripMenuItem.Click += new System.EventHandler(this.メギドToolStripMenuItem_Click);
+            this.たたり生唾ToolStripMenuItem.Name = "たたり生唾ToolStripMenuItem";
+            this.たたり生唾ToolStripMenuItem.Size = new System.Drawing.Size(120, 0x16);
+            this.たたり生唾ToolStripMenuItem.Text = "たたり生唾";
+            this.たたり生唾ToolStripMenuItem.Click += new System.EventHandler(this.たたり生唾ToolStripMenuItem_Click);
+            this.合体技ToolStripMenuItem6.DropDownItems.AddRange(new ToolStripItem[] { this.メギドラオンToolStripMenuItem, this.浸食ToolStripMenuItem });
+            this.合体技ToolStripMenuItem6.Name = "合体技ToolStripMenuItem6";
+            this.合体技ToolStripMenuItem6.Size = new System.Drawing.Size(120, 0x16);
+            this.合体技ToolStripMenuItem6.Text = "合体技";
+            this.メギドラオンToolStripMenuItem.Name = "メギドラオンToolStripMenuItem";
+            this.メギドラオンToolStripMenuItem.Size = new System.Drawing.Size(0x7b, 0x16);
+            this.メギドラオンToolStripMenuItem.Text = "メギドラオン";
+            this.メギドラオンToolStripMenuItem.Click += new System.EventHandler(this.メギドラオンToolStripMenuItem_Click);
+            this.浸食ToolStripMenuItem.Name = "浸食ToolStripMenuItem";
+            this.浸食ToolStripMenuItem.Size = new System.Drawing.Size(0x7b, 0x16);
+            this.浸食ToolStripMenuItem.Text = "浸食";
+            this.浸食ToolStripMenuItem.Click += new System.EventHandler(this.浸食ToolStripMenuItem_Click);
+            this.回復ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.ディアToolStripMenuItem, this.ディアラマToolStripMenuItem, this.ディアラハンToolStripMenuItem, this.メディアToolStripMenuItem, this.メディアラマToolStripMenuItem, this.克己弁明ToolStripMenuItem, this.ディアオーラToolStripMenuItem, this.至福のひとときToolStripMenuItem, this.パトラToolStripMenuItem, this.リカームToolStripMenuItem, 
+                this.サマリカームToolStripMenuItem
+             });
+            this.回復ToolStripMenuItem.Name = "回復ToolStripMenuItem";
+            this.回復ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.回復ToolStripMenuItem.Text = "回復";
+            this.ディアToolStripMenuItem.Name = "ディアToolStripMenuItem";
+            this.ディアToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.ディアToolStripMenuItem.Text = "ディア";
+            this.ディアToolStripMenuItem.Click += new System.EventHandler(this.ディアToolStripMenuItem_Click);
+            this.ディアラマToolStripMenuItem.Name = "ディアラマToolStripMenuItem";
+            this.ディアラマToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.ディアラマToolStripMenuItem.Text = "ディアラマ";
+            this.ディアラマToolStripMenuItem.Click += new System.EventHandler(this.ディアラマToolStripMenuItem_Click);
+            this.ディアラハンToolStripMenuItem.Name = "ディアラハンToolStripMenuItem";
+            this.ディアラハンToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.ディアラハンToolStripMenuItem.Text = "ディアラハン";
+            this.ディアラハンToolStripMenuItem.Click += new System.EventHandler(this.ディアラハンToolStripMenuItem_Click);
+            this.メディアToolStripMenuItem.Name = "メディアToolStripMenuItem";
+            this.メディアToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.メディアToolStripMenuItem.Text = "メ・ディア";
+            this.メディアToolStripMenuItem.Click += new System.EventHandler(this.メディアToolStripMenuItem_Click);
+            this.メディアラマToolStripMenuItem.Name = "メディアラマToolStripMenuItem";
+            this.メディアラマToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.メディアラマToolStripMenuItem.Text = "メ・ディアラマ";
+            this.メディアラマToolStripMenuItem.Click += new System.EventHandler(this.メディアラマToolStripMenuItem_Click);
+            this.克己弁明ToolStripMenuItem.Name = "克己弁明ToolStripMenuItem";
+            this.克己弁明ToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.克己弁明ToolStripMenuItem.Text = "克己弁明";
+            this.克己弁明ToolStripMenuItem.Click += new System.EventHandler(this.克己弁明ToolStripMenuItem_Click);
+            this.ディアオーラToolStripMenuItem.Name = "ディアオーラToolStripMenuItem";
+            this.ディアオーラToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.ディアオーラToolStripMenuItem.Text = "ディアオーラ";
+            this.ディアオーラToolStripMenuItem.Click += new System.EventHandler(this.ディアオーラToolStripMenuItem_Click);
+            this.至福のひとときToolStripMenuItem.Name = "至福のひとときToolStripMenuItem";
+            this.至福のひとときToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.至福のひとときToolStripMenuItem.Text = "至福のひととき";
+            this.至福のひとときToolStripMenuItem.Click += new System.EventHandler(this.至福のひとときToolStripMenuItem_Click);
+            this.パトラToolStripMenuItem.Name = "パトラToolStripMenuItem";
+            this.パトラToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.パトラToolStripMenuItem.Text = "パトラ";
+            this.パトラToolStripMenuItem.Click += new System.EventHandler(this.パトラToolStripMenuItem_Click);
+            this.リカームToolStripMenuItem.Name = "リカームToolStripMenuItem";
+            this.リカームToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.リカームToolStripMenuItem.Text = "リカーム";
+            this.リカームToolStripMenuItem.Click += new System.EventHandler(this.リカームToolStripMenuItem_Click);
+            this.サマリカームToolStripMenuItem.Name = "サマリカームToolStripMenuItem";
+            this.サマリカームToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.サマリカームToolStripMenuItem.Text = "サマリカーム";
+            this.サマリカームToolStripMenuItem.Click += new System.EventHandler(this.サマリカームToolStripMenuItem_Click);
+            this.補助ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.能力ＵＰToolStripMenuItem, this.属性補助ToolStripMenuItem, this.合体技ToolStripMenuItem7 });
+            this.補助ToolStripMenuItem.Name = "補助ToolStripMenuItem";
+            this.補助ToolStripMenuItem.Size = new System.Drawing.Size(0x45, 0x16);
+            this.補助ToolStripMenuItem.Text = "補助";
+            this.能力ＵＰToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.タルカジャToolStripMenuItem, this.タルカジャオンToolStripMenuItem, this.マカカジャToolStripMenuItem, this.マカカジャオンToolStripMenuItem, this.ラクカジャToolStripMenuItem, this.ラクカジャオンToolStripMenuItem, this.雄叫びToolStripMenuItem, this.デカジャToolStripMenuItem
+             });
+            this.能力ＵＰToolStripMenuItem.Name = "能力ＵＰToolStripMenuItem";
+            this.能力ＵＰToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.能力ＵＰToolStripMenuItem.Text = "能力ＵＰ";
+            this.タルカジャToolStripMenuItem.Name = "タルカジャToolStripMenuItem";
+            this.タルカジャToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.タルカジャToolStripMenuItem.Text = "タル・カジャ";
+            this.タルカジャToolStripMenuItem.Click += new System.EventHandler(this.タルカジャToolStripMenuItem_Click);
+            this.タルカジャオンToolStripMenuItem.Name = "タルカジャオンToolStripMenuItem";
+            this.タルカジャオンToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.タルカジャオンToolStripMenuItem.Text = "タル・カジャオン";
+            this.タルカジャオンToolStripMenuItem.Click += new System.EventHandler(this.タルカジャオンToolStripMenuItem_Click);
+            this.マカカジャToolStripMenuItem.Name = "マカカジャToolStripMenuItem";
+            this.マカカジャToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.マカカジャToolStripMenuItem.Text = "マカ・カジャ";
+            this.マカカジャToolStripMenuItem.Click += new System.EventHandler(this.マカカジャToolStripMenuItem_Click);
+            this.マカカジャオンToolStripMenuItem.Name = "マカカジャオンToolStripMenuItem";
+            this.マカカジャオンToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.マカカジャオンToolStripMenuItem.Text = "マカ・カジャオン";
+            this.マカカジャオンToolStripMenuItem.Click += new System.EventHandler(this.マカカジャオンToolStripMenuItem_Click);
+            this.ラクカジャToolStripMenuItem.Name = "ラクカジャToolStripMenuItem";
+            this.ラクカジャToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.ラクカジャToolStripMenuItem.Text = "ラク・カジャ";
+            this.ラクカジャToolStripMenuItem.Click += new System.EventHandler(this.ラクカジャToolStripMenuItem_Click);
+            this.ラクカジャオンToolStripMenuItem.Name = "ラクカジャオンToolStripMenuItem";
+            this.ラクカジャオンToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.ラクカジャオンToolStripMenuItem.Text = "ラク・カジャオン";
+            this.ラクカジャオンToolStripMenuItem.Click += new System.EventHandler(this.ラクカジャオンToolStripMenuItem_Click);
+            this.雄叫びToolStripMenuItem.Name = "雄叫びToolStripMenuItem";
+            this.雄叫びToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.雄叫びToolStripMenuItem.Text = "雄叫び";
+            this.雄叫びToolStripMenuItem.Click += new System.EventHandler(this.雄叫びToolStripMenuItem_Click);
+            this.デカジャToolStripMenuItem.Name = "デカジャToolStripMenuItem";
+            this.デカジャToolStripMenuItem.Size = new System.Drawing.Size(0x8b, 0x16);
+            this.デカジャToolStripMenuItem.Text = "デ・カジャ";
+            this.デカジャToolStripMenuItem.Click += new System.EventHandler(this.デカジャToolStripMenuItem_Click);
+            this.属性補助ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.テトラカーンToolStripMenuItem, this.紅蓮の壁ToolStripMenuItem, this.紅蓮の結界ToolStripMenuItem, this.銀氷の壁ToolStripMenuItem, this.銀氷の結界ToolStripMenuItem, this.雷電の壁ToolStripMenuItem, this.雷電の結界ToolStripMenuItem, this.疾風の壁ToolStripMenuItem, this.疾風の結界ToolStripMenuItem, this.蛮力の壁ToolStripMenuItem, 
+                this.蛮力の結界ToolStripMenuItem, this.外法の壁ToolStripMenuItem, this.外法の結界ToolStripMenuItem, this.精神の壁ToolStripMenuItem
+             });
+            this.属性補助ToolStripMenuItem.Name = "属性補助ToolStripMenuItem";
+            this.属性補助ToolStripMenuItem.Size = new System.Drawing.Size(0x76, 0x16);
+            this.属性補助ToolStripMenuItem.Text = "属性補助";
+            this.テトラカーンToolStripMenuItem.Name = "テトラカーンToolStripMenuItem";
+            this.テトラカーンToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.テトラカーンToolStripMenuItem.Text = "テトラカーン";
+            this.テトラカーンToolStripMenuItem.Click += new System.EventHandler(this.テトラカーンToolStripMenuItem_Click);
+            this.紅蓮の壁ToolStripMenuItem.Name = "紅蓮の壁ToolStripMenuItem";
+            this.紅蓮の壁ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.紅蓮の壁ToolStripMenuItem.Text = "紅蓮の壁";
+            this.紅蓮の壁ToolStripMenuItem.Click += new System.EventHandler(this.紅蓮の壁ToolStripMenuItem_Click);
+            this.紅蓮の結界ToolStripMenuItem.Name = "紅蓮の結界ToolStripMenuItem";
+            this.紅蓮の結界ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.紅蓮の結界ToolStripMenuItem.Text = "紅蓮の結界";
+            this.紅蓮の結界ToolStripMenuItem.Click += new System.EventHandler(this.紅蓮の結界ToolStripMenuItem_Click);
+            this.銀氷の壁ToolStripMenuItem.Name = "銀氷の壁ToolStripMenuItem";
+            this.銀氷の壁ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.銀氷の壁ToolStripMenuItem.Text = "銀氷の壁";
+            this.銀氷の壁ToolStripMenuItem.Click += new System.EventHandler(this.銀氷の壁ToolStripMenuItem_Click);
+            this.銀氷の結界ToolStripMenuItem.Name = "銀氷の結界ToolStripMenuItem";
+            this.銀氷の結界ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.銀氷の結界ToolStripMenuItem.Text = "銀氷の結界";
+            this.銀氷の結界ToolStripMenuItem.Click += new System.EventHandler(this.銀氷の結界ToolStripMenuItem_Click);
+            this.雷電の壁ToolStripMenuItem.Name = "雷電の壁ToolStripMenuItem";
+            this.雷電の壁ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.雷電の壁ToolStripMenuItem.Text = "雷電の壁";
+            this.雷電の壁ToolStripMenuItem.Click += new System.EventHandler(this.雷電の壁ToolStripMenuItem_Click);
+            this.雷電の結界ToolStripMenuItem.Name = "雷電の結界ToolStripMenuItem";
+            this.雷電の結界ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.雷電の結界ToolStripMenuItem.Text = "雷電の結界";
+            this.雷電の結界ToolStripMenuItem.Click += new System.EventHandler(this.雷電の結界ToolStripMenuItem_Click);
+            this.疾風の壁ToolStripMenuItem.Name = "疾風の壁ToolStripMenuItem";
+            this.疾風の壁ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.疾風の壁ToolStripMenuItem.Text = "疾風の壁";
+            this.疾風の壁ToolStripMenuItem.Click += new System.EventHandler(this.疾風の壁ToolStripMenuItem_Click);
+            this.疾風の結界ToolStripMenuItem.Name = "疾風の結界ToolStripMenuItem";
+            this.疾風の結界ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.疾風の結界ToolStripMenuItem.Text = "疾風の結界";
+            this.疾風の結界ToolStripMenuItem.Click += new System.EventHandler(this.疾風の結界ToolStripMenuItem_Click);
+            this.蛮力の壁ToolStripMenuItem.Name = "蛮力の壁ToolStripMenuItem";
+            this.蛮力の壁ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.蛮力の壁ToolStripMenuItem.Text = "蛮力の壁";
+            this.蛮力の壁ToolStripMenuItem.Click += new System.EventHandler(this.蛮力の壁ToolStripMenuItem_Click);
+            this.蛮力の結界ToolStripMenuItem.Name = "蛮力の結界ToolStripMenuItem";
+            this.蛮力の結界ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.蛮力の結界ToolStripMenuItem.Text = "蛮力の結界";
+            this.蛮力の結界ToolStripMenuItem.Click += new System.EventHandler(this.蛮力の結界ToolStripMenuItem_Click);
+            this.外法の壁ToolStripMenuItem.Name = "外法の壁ToolStripMenuItem";
+            this.外法の壁ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.外法の壁ToolStripMenuItem.Text = "外法の壁";
+            this.外法の壁ToolStripMenuItem.Click += new System.EventHandler(this.外法の壁ToolStripMenuItem_Click);
+            this.外法の結界ToolStripMenuItem.Name = "外法の結界ToolStripMenuItem";
+            this.外法の結界ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.外法の結界ToolStripMenuItem.Text = "外法の結界";
+            this.外法の結界ToolStripMenuItem.Click += new System.EventHandler(this.外法の結界ToolStripMenuItem_Click);
+            this.精神の壁ToolStripMenuItem.Name = "精神の壁ToolStripMenuItem";
+            this.精神の壁ToolStripMenuItem.Size = new System.Drawing.Size(0x80, 0x16);
+            this.精神の壁ToolStripMenuItem.Text = "精神の壁";
+            this.精神の壁ToolStripMenuItem.Click += new System.EventHandler(this.精神の壁ToolStripMenuItem_Click);
+            this.合体技ToolStripMenuItem7.DropDownItems.AddRange(new ToolStripItem[] { 
+                this.紅蓮券ToolStripMenuItem, this.紅蓮真剣ToolStripMenuItem, this.銀氷剣ToolStripMenuItem, this.銀氷真剣ToolStripMenuItem, this.雷電剣ToolStripMenuItem, this.雷電真剣ToolStripMenuItem, this.疾風剣ToolStripMenuItem, this.疾風真剣ToolStripMenuItem, this.外法剣ToolStripMenuItem, this.外法真剣ToolStripMenuItem, 
+                this.拡散弾ToolStripMenuItem, this.メタル弾ToolStripMenuItem, this.マグナム弾ToolStripMenuItem, this.火炎弾ToolStripMenuItem, this.氷結弾ToolStripMenuItem, this.電撃弾ToolStripMenuItem, this.衝撃弾ToolStripMenuItem, this.呪殺弾ToolStripMenuItem, this.メギドファイアToolStripMenuItem
+             });
+            this.合体技ToolStripMenuItem7.Name = "合体技ToolStripMenuItem7";
+            this.合体技ToolStripMenuItem7.Size = new System.Drawing.Size(0x76, 0x16);
+            this.合体技ToolStripMenuItem7.Text = "合体技";
+            this.紅蓮券ToolStripMenuItem.Name = "紅蓮券ToolStripMenuItem";
+            this.紅蓮券ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.紅蓮券ToolStripMenuItem.Text = "紅蓮剣";
+            this.紅蓮券ToolStripMenuItem.Click += new System.EventHandler(this.紅蓮券ToolStripMenuItem_Click);
+            this.紅蓮真剣ToolStripMenuItem.Name = "紅蓮真剣ToolStripMenuItem";
+            this.紅蓮真剣ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.紅蓮真剣ToolStripMenuItem.Text = "紅蓮真剣";
+            this.紅蓮真剣ToolStripMenuItem.Click += new System.EventHandler(this.紅蓮真剣ToolStripMenuItem_Click);
+            this.銀氷剣ToolStripMenuItem.Name = "銀氷剣ToolStripMenuItem";
+            this.銀氷剣ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.銀氷剣ToolStripMenuItem.Text = "銀氷剣";
+            this.銀氷剣ToolStripMenuItem.Click += new System.EventHandler(this.銀氷剣ToolStripMenuItem_Click);
+            this.銀氷真剣ToolStripMenuItem.Name = "銀氷真剣ToolStripMenuItem";
+            this.銀氷真剣ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.銀氷真剣ToolStripMenuItem.Text = "銀氷真剣";
+            this.銀氷真剣ToolStripMenuItem.Click += new System.EventHandler(this.銀氷真剣ToolStripMenuItem_Click);
+            this.雷電剣ToolStripMenuItem.Name = "雷電剣ToolStripMenuItem";
+            this.雷電剣ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.雷電剣ToolStripMenuItem.Text = "雷電剣";
+            this.雷電剣ToolStripMenuItem.Click += new System.EventHandler(this.雷電剣ToolStripMenuItem_Click);
+            this.雷電真剣ToolStripMenuItem.Name = "雷電真剣ToolStripMenuItem";
+            this.雷電真剣ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.雷電真剣ToolStripMenuItem.Text = "雷電真剣";
+            this.雷電真剣ToolStripMenuItem.Click += new System.EventHandler(this.雷電真剣ToolStripMenuItem_Click);
+            this.疾風剣ToolStripMenuItem.Name = "疾風剣ToolStripMenuItem";
+            this.疾風剣ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.疾風剣ToolStripMenuItem.Text = "疾風剣";
+            this.疾風剣ToolStripMenuItem.Click += new System.EventHandler(this.疾風剣ToolStripMenuItem_Click);
+            this.疾風真剣ToolStripMenuItem.Name = "疾風真剣ToolStripMenuItem";
+            this.疾風真剣ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.疾風真剣ToolStripMenuItem.Text = "疾風真剣";
+            this.疾風真剣ToolStripMenuItem.Click += new System.EventHandler(this.疾風真剣ToolStripMenuItem_Click);
+            this.外法剣ToolStripMenuItem.Name = "外法剣ToolStripMenuItem";
+            this.外法剣ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.外法剣ToolStripMenuItem.Text = "外法剣";
+            this.外法剣ToolStripMenuItem.Click += new System.EventHandler(this.外法剣ToolStripMenuItem_Click);
+            this.外法真剣ToolStripMenuItem.Name = "外法真剣ToolStripMenuItem";
+            this.外法真剣ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.外法真剣ToolStripMenuItem.Text = "外法真剣";
+            this.外法真剣ToolStripMenuItem.Click += new System.EventHandler(this.外法真剣ToolStripMenuItem_Click);
+            this.拡散弾ToolStripMenuItem.Name = "拡散弾ToolStripMenuItem";
+            this.拡散弾ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.拡散弾ToolStripMenuItem.Text = "拡散弾";
+            this.拡散弾ToolStripMenuItem.Click += new System.EventHandler(this.拡散弾ToolStripMenuItem_Click);
+            this.メタル弾ToolStripMenuItem.Name = "メタル弾ToolStripMenuItem";
+            this.メタル弾ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.メタル弾ToolStripMenuItem.Text = "メタル弾";
+            this.メタル弾ToolStripMenuItem.Click += new System.EventHandler(this.メタル弾ToolStripMenuItem_Click);
+            this.マグナム弾ToolStripMenuItem.Name = "マグナム弾ToolStripMenuItem";
+            this.マグナム弾ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.マグナム弾ToolStripMenuItem.Text = "マグナム弾";
+            this.マグナム弾ToolStripMenuItem.Click += new System.EventHandler(this.マグナム弾ToolStripMenuItem_Click);
+            this.火炎弾ToolStripMenuItem.Name = "火炎弾ToolStripMenuItem";
+            this.火炎弾ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.火炎弾ToolStripMenuItem.Text = "火炎弾";
+            this.火炎弾ToolStripMenuItem.Click += new System.EventHandler(this.火炎弾ToolStripMenuItem_Click);
+            this.氷結弾ToolStripMenuItem.Name = "氷結弾ToolStripMenuItem";
+            this.氷結弾ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.氷結弾ToolStripMenuItem.Text = "氷結弾";
+            this.氷結弾ToolStripMenuItem.Click += new System.EventHandler(this.氷結弾ToolStripMenuItem_Click);
+            this.電撃弾ToolStripMenuItem.Name = "電撃弾ToolStripMenuItem";
+            this.電撃弾ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.電撃弾ToolStripMenuItem.Text = "電撃弾";
+            this.電撃弾ToolStripMenuItem.Click += new System.EventHandler(this.電撃弾ToolStripMenuItem_Click);
+            this.衝撃弾ToolStripMenuItem.Name = "衝撃弾ToolStripMenuItem";
+            this.衝撃弾ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.衝撃弾ToolStripMenuItem.Text = "衝撃弾";
+            this.衝撃弾ToolStripMenuItem.Click += new System.EventHandler(this.衝撃弾ToolStripMenuItem_Click);
+            this.呪殺弾ToolStripMenuItem.Name = "呪殺弾ToolStripMenuItem";
+            this.呪殺弾ToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.呪殺弾ToolStripMenuItem.Text = "呪殺弾";
+            this.呪殺弾ToolStripMenuItem.Click += new System.EventHandler(this.呪殺弾ToolStripMenuItem_Click);
+            this.メギドファイアToolStripMenuItem.Name = "メギドファイアToolStripMenuItem";
+            this.メギドファイアToolStripMenuItem.Size = new System.Drawing.Size(130, 0x16);
+            this.メギドファイアToolStripMenuItem.Text = "メギドファイア";
+            this.メギドファイアToolStripMenuItem.Click += new System.EventHandler(this.メギドファイアToolStripMenuItem_Click);
+            base.AutoScaleDimensions = new SizeF(6f, 12f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+            this.ClientSize = new System.Drawing.Size(0x203, 0x179);
+            base.Controls.Add(this.tabControl1);
+            base.Controls.Add(this.menuStrip1);
+            this.Icon = (Icon) manager.GetObject("$this.Icon");
+            base.MainMenuStrip = this.menuStrip1;
+            this.MaximizeBox = false;
+            this.MaximumSize = new System.Drawing.Size(0x20b, 0x19b);
+            this.MinimumSize = new System.Drawing.Size(0x20b, 0x19b);
+            base.Name = "quatatorGoumaden";
+            base.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "デビルサマナー葛葉ライドウ 対 アバドン王 合体検索 \"業魔殿\"";
+            base.FormClosed += new FormClosedEventHandler(this.quatatorGoumaden_FormClosed);
+            base.Load += new System.EventHandler(this.quatatorGoumaden_Load);
+            this.tabControl1.ResumeLayout(false);
+            this.合体試験.ResumeLayout(false);
+            this.合体試験.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((ISupportInitialize)this.pictureBox1).EndInit();
+            ((ISupportInitialize)this.pictureBox2).EndInit();
+            this.逆引悪魔合体.ResumeLayout(false);
+            this.逆引悪魔合体.PerformLayout();
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            ((ISupportInitialize)this.pic_katana).EndInit();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            ((ISupportInitialize)this.pic_ono).EndInit();
+            ((ISupportInitialize)this.pic_yari).EndInit();
+            ((ISupportInitialize)this.pictureBox4).EndInit();
+            ((ISupportInitialize)this.pictureBox3).EndInit();
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.ctn_devil_list.ResumeLayout(false);
+            this.ctn_battle_skill.ResumeLayout(false);
+            base.ResumeLayout(false);
+            base.PerformLayout();
         }
     }
 }
