@@ -11,15 +11,15 @@ namespace SolleRa
 
     // The lookups below test these for "" to detect a name that matched no row, so they must start
     // empty.
-    string ld_lv1 = Convert.ToString(""), ld_lv2 = Convert.ToString(""), ld_gb2 = Convert.ToString(""), ld_gb3 = Convert.ToString("");
+    string ld_lv1 = "", ld_lv2 = "", ld_gb2 = "", ld_gb3 = "";
    sum_result.Text = "";
     if (sum_devil_a.Text == "") {
-     MessageBox.Show("素材悪魔Ａが入力されていません".ToString(),Convert.ToString("エラー").ToString(),MessageBoxButtons.OK,MessageBoxIcon.Hand);
+     MessageBox.Show("素材悪魔Ａが入力されていません","エラー",MessageBoxButtons.OK,MessageBoxIcon.Hand);
      sum_devil_a.Focus();
     }
 
     else if (sum_devil_b.Text == "") {
-        MessageBox.Show("素材悪魔Ｂが入力されていません".ToString(),Convert.ToString("エラー").ToString(),MessageBoxButtons.OK,MessageBoxIcon.Hand);
+        MessageBox.Show("素材悪魔Ｂが入力されていません","エラー",MessageBoxButtons.OK,MessageBoxIcon.Hand);
      sum_devil_b.Focus();
     }
 
@@ -37,7 +37,7 @@ namespace SolleRa
      }
      // An empty id means no row matched material A's name.
      if (ld_gb2 == "") {
-      MessageBox.Show("素材悪魔Ａは存在しない悪魔です".ToString(),Convert.ToString("エラー").ToString(),MessageBoxButtons.OK,MessageBoxIcon.Hand);
+      MessageBox.Show("素材悪魔Ａは存在しない悪魔です","エラー",MessageBoxButtons.OK,MessageBoxIcon.Hand);
          sum_devil_a.Focus();
      }
 
@@ -53,12 +53,12 @@ namespace SolleRa
       }
 
       if (ld_gb3 == "") {
-       MessageBox.Show("素材悪魔Ｂは存在しない悪魔です".ToString(),Convert.ToString("エラー").ToString(),MessageBoxButtons.OK,MessageBoxIcon.Hand);
+       MessageBox.Show("素材悪魔Ｂは存在しない悪魔です","エラー",MessageBoxButtons.OK,MessageBoxIcon.Hand);
        sum_devil_b.Focus();
       }
 
       else if (ld_gb2 == ld_gb3) {
-       MessageBox.Show("素材悪魔Ａと素材悪魔Ｂは同じ悪魔です".ToString(),Convert.ToString("エラー").ToString(),MessageBoxButtons.OK,MessageBoxIcon.Hand);
+       MessageBox.Show("素材悪魔Ａと素材悪魔Ｂは同じ悪魔です","エラー",MessageBoxButtons.OK,MessageBoxIcon.Hand);
          sum_devil_a.Focus();
       }
 
@@ -182,7 +182,6 @@ namespace SolleRa
            break;
                 }
 
-                    ls_gb2 = "";
          ls_gb2 = ps_mitama[ll_gb11,ll_gb12];
 
          // Only these six cell values are valid results; any other cell value means the pair
@@ -290,7 +289,7 @@ namespace SolleRa
 
                     // ll_gb14 is a row offset, meaning how many rows to step from the other
                     // material within its family. Its sign gives the direction.
-                    ll_gb14 = Convert.ToInt32(ps_seirei[ll_gb11,(int) ll_gb12]);
+                    ll_gb14 = Convert.ToInt32(ps_seirei[ll_gb11,ll_gb12]);
 
          // Stepping down from the listed monster, which is the bottom of its family, would leave
          // the family, so the fusion is refused.

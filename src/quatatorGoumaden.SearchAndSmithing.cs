@@ -255,8 +255,7 @@ namespace SolleRa
 				// Its offset is taken from the spirit's own ps_seirei row with the sign flipped,
 				// so the partner is the creature k places from the anchor. Any other name leaves k
 				// at 0.
-				string res = ps_devil[Convert.ToInt32(mat_id),5];
-				switch (res)
+				switch (ps_devil[Convert.ToInt32(mat_id),5])
 				{
 					case "フレイミーズ":
 						k = Convert.ToInt32(ps_seirei[0,Convert.ToInt32(res_race)]);
