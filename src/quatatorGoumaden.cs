@@ -1,22 +1,12 @@
 namespace SolleRa
 {
-    using System.Timers;
     using System.Windows.Forms;
 
     public partial class quatatorGoumaden : Form
     {
-        /// <summary>
-        /// Every control field here is declared without an initializer, so each one stays null
-        /// until something assigns it. Code that reads one before then gets a
-        /// NullReferenceException.
-        /// </summary>
         private Button button1;
         private Button button4;
         private Button btl_skill_btn;
-        /// <summary>
-        /// This group box is public, unlike the other group boxes, so code outside the form can
-        /// reach it and its child controls directly.
-        /// </summary>
         public GroupBox groupBox1;
         private GroupBox groupBox2;
         private GroupBox groupBox3;
@@ -47,10 +37,6 @@ namespace SolleRa
         private Label c_sozai2;
         private Label c_sozai3;
         private Label c_sozai4;
-        /// <summary>
-        /// The s_ labels form one group, and the c_ labels below form another. Keep these prefixes
-        /// when adding fields so related labels stay grouped by name.
-        /// </summary>
         private Label s_atack;
         private Label s_biko;
         private Label s_para;
@@ -58,10 +44,6 @@ namespace SolleRa
         private Label s_psvkoka;
         private Label s_type;
         private Label s_name;
-        /// <summary>
-        /// This text box sits among the s_ labels but has its own sc_ prefix, so a search by the s_
-        /// prefix will not find it.
-        /// </summary>
         private TextBox sc_bt_skill;
         private Label sum_result;
         private Button mat_list1;
@@ -90,11 +72,6 @@ namespace SolleRa
         private TabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
-        /// <summary>
-        /// C# allows Unicode letters in identifiers, so these Japanese field names are legal
-        /// members. Renaming one changes every reference to it, in the same way as renaming an
-        /// ASCII name.
-        /// </summary>
         private TabPage 逆引悪魔合体;
         private TabPage 合体試験;
         private TextBox res_devil;
@@ -103,29 +80,16 @@ namespace SolleRa
         private TextBox sum_devil_a;
         private TextBox sum_devil_b;
         private ListView search_list;
-        /// <summary>
-        /// This is a public mutable string with no initializer, so it starts as null. Readers must
-        /// handle null, and any holder of the form can overwrite it.
-        /// </summary>
         public string ps_cntname;
         private TreeView tr_ken;
         private TreeView tv_res;
         private MenuStrip menuStrip1;
-        /// <summary>
-        /// C# allows Unicode letters in identifiers, so these mixed Japanese and ASCII field names
-        /// are legal as written. Renaming one changes every reference to it.
-        /// </summary>
         private ToolStripMenuItem 設定ToolStripMenuItem;
         private ToolStripMenuItem 悪魔一覧ToolStripMenuItem;
         private ToolStripMenuItem aboutToolStripMenuItem;
         private ColumnHeader columnHeader1;
         private ColumnHeader columnHeader2;
         private ColumnHeader columnHeader3;
-        /// <summary>
-        /// These three radio buttons are fields of the same form. Windows Forms treats radio
-        /// buttons with the same parent container as one exclusive group, so which one is checked
-        /// depends on where they are placed, not on this declaration order.
-        /// </summary>
         private RadioButton ono_btn;
         private RadioButton yari_btn;
         private RadioButton katana_btn;
@@ -140,11 +104,6 @@ namespace SolleRa
         private ToolStripMenuItem 御霊ToolStripMenuItem;
         private ToolStripMenuItem 魔人ToolStripMenuItem;
         private ToolStripMenuItem 禍津ToolStripMenuItem;
-        /// <summary>
-        /// C# allows Unicode letters in identifiers, so these Japanese field names are legal
-        /// members. Renaming one changes every reference to it, in the same way as renaming an
-        /// ASCII name.
-        /// </summary>
         private ToolStripMenuItem オンモラキToolStripMenuItem;
         private ToolStripMenuItem エンクToolStripMenuItem;
         private ToolStripMenuItem ウコバクToolStripMenuItem;
@@ -297,21 +256,12 @@ namespace SolleRa
         private ToolStripMenuItem ヨミクグツ甲ToolStripMenuItem;
         private ToolStripMenuItem ヨミクグツ乙ToolStripMenuItem;
         private ToolStripMenuItem ゾンビージュンサToolStripMenuItem;
-        /// <summary>
-        /// Identifiers may start with hiragana as well as katakana, since both count as letters in
-        /// C#.
-        /// </summary>
         private ToolStripMenuItem うごく外国人形ToolStripMenuItem;
         private ToolStripMenuItem ヒルコToolStripMenuItem;
         private ToolStripMenuItem ゾンビーケンペイToolStripMenuItem;
         private ToolStripMenuItem うごく死神人形ToolStripMenuItem;
         private ToolStripMenuItem ヨミクグツ丙ToolStripMenuItem;
         private ToolStripMenuItem 赤マントToolStripMenuItem;
-        /// <summary>
-        /// C# allows Unicode letters in identifiers, so these Japanese field names are legal
-        /// members. Renaming one changes every reference to it, in the same way as renaming an
-        /// ASCII name.
-        /// </summary>
         private ToolStripMenuItem 物理ToolStripMenuItem;
         private ToolStripMenuItem 連撃ToolStripMenuItem;
         private ToolStripMenuItem 雄渾撃ToolStripMenuItem;
@@ -336,10 +286,6 @@ namespace SolleRa
         private ToolStripMenuItem 合体技ToolStripMenuItem;
         private ToolStripMenuItem 機銃乱射ToolStripMenuItem;
         private ToolStripMenuItem 機銃速射ToolStripMenuItem;
-        /// <summary>
-        /// Member names within a class must be unique. This second 銃撃 item therefore carries a
-        /// numeric suffix to tell it apart from the field above with the same text.
-        /// </summary>
         private ToolStripMenuItem 銃撃ToolStripMenuItem1;
         private ToolStripMenuItem アギToolStripMenuItem;
         private ToolStripMenuItem アギダインToolStripMenuItem;
@@ -351,11 +297,6 @@ namespace SolleRa
         private ToolStripMenuItem 脳天割りToolStripMenuItem;
         private ToolStripMenuItem 十文字斬りToolStripMenuItem;
         private ToolStripMenuItem 震天大雷ToolStripMenuItem;
-        /// <summary>
-        /// Several menu items share the text 合体技, so each needs a distinct field name. The suffixes
-        /// 1 through 7 separate them from the field without a suffix. A new item with the same text
-        /// needs the next free number, or the class will not compile.
-        /// </summary>
         private ToolStripMenuItem 合体技ToolStripMenuItem1;
         private ToolStripMenuItem 紅蓮忠義斬ToolStripMenuItem;
         private ToolStripMenuItem 大紅蓮忠義斬ToolStripMenuItem;
@@ -367,10 +308,6 @@ namespace SolleRa
         private ToolStripMenuItem ブフラティToolStripMenuItem;
         private ToolStripMenuItem 絶対零度ToolStripMenuItem;
         private ToolStripMenuItem コキュートスToolStripMenuItem;
-        /// <summary>
-        /// This field is one of the suffixed 合体技 fields. Its number only keeps the name unique and
-        /// says nothing about its order or position on the menu.
-        /// </summary>
         private ToolStripMenuItem 合体技ToolStripMenuItem2;
         private ToolStripMenuItem 銀氷忠義斬ToolStripMenuItem;
         private ToolStripMenuItem 大銀氷忠義斬ToolStripMenuItem;
@@ -382,10 +319,6 @@ namespace SolleRa
         private ToolStripMenuItem ジオラティToolStripMenuItem;
         private ToolStripMenuItem ショックウェーブToolStripMenuItem;
         private ToolStripMenuItem 大放電ToolStripMenuItem;
-        /// <summary>
-        /// This field is one of the suffixed 合体技 fields. Its number only keeps the name unique and
-        /// says nothing about its order or position on the menu.
-        /// </summary>
         private ToolStripMenuItem 合体技ToolStripMenuItem3;
         private ToolStripMenuItem 雷電忠義突ToolStripMenuItem;
         private ToolStripMenuItem 大雷電忠義突ToolStripMenuItem;
@@ -397,10 +330,6 @@ namespace SolleRa
         private ToolStripMenuItem ザンラティToolStripMenuItem;
         private ToolStripMenuItem 真空刃ToolStripMenuItem;
         private ToolStripMenuItem テンペストToolStripMenuItem;
-        /// <summary>
-        /// This field is one of the suffixed 合体技 fields. Its number only keeps the name unique and
-        /// says nothing about its order or position on the menu.
-        /// </summary>
         private ToolStripMenuItem 合体技ToolStripMenuItem4;
         private ToolStripMenuItem 疾風忠義突ToolStripMenuItem;
         private ToolStripMenuItem 大疾風忠義突ToolStripMenuItem;
@@ -408,10 +337,6 @@ namespace SolleRa
         private ToolStripMenuItem ムドToolStripMenuItem;
         private ToolStripMenuItem マハムドToolStripMenuItem;
         private ToolStripMenuItem マハムドオンToolStripMenuItem;
-        /// <summary>
-        /// This field is one of the suffixed 合体技 fields. Its number only keeps the name unique and
-        /// says nothing about its order or position on the menu.
-        /// </summary>
         private ToolStripMenuItem 合体技ToolStripMenuItem5;
         private ToolStripMenuItem 外法忠義壊ToolStripMenuItem;
         private ToolStripMenuItem 大外法忠義壊ToolStripMenuItem;
@@ -427,10 +352,6 @@ namespace SolleRa
         private ToolStripMenuItem たたり艶電ToolStripMenuItem;
         private ToolStripMenuItem メギドToolStripMenuItem;
         private ToolStripMenuItem たたり生唾ToolStripMenuItem;
-        /// <summary>
-        /// This field is one of the suffixed 合体技 fields. Its number only keeps the name unique and
-        /// says nothing about its order or position on the menu.
-        /// </summary>
         private ToolStripMenuItem 合体技ToolStripMenuItem6;
         private ToolStripMenuItem メギドラオンToolStripMenuItem;
         private ToolStripMenuItem 浸食ToolStripMenuItem;
@@ -445,11 +366,6 @@ namespace SolleRa
         private ToolStripMenuItem パトラToolStripMenuItem;
         private ToolStripMenuItem リカームToolStripMenuItem;
         private ToolStripMenuItem サマリカームToolStripMenuItem;
-        /// <summary>
-        /// This name contains full-width letters. Identifiers compare by exact code points, so
-        /// typing ASCII "UP" in place of the full-width characters refers to a different,
-        /// undeclared name.
-        /// </summary>
         private ToolStripMenuItem 能力ＵＰToolStripMenuItem;
         private ToolStripMenuItem タルカジャToolStripMenuItem;
         private ToolStripMenuItem タルカジャオンToolStripMenuItem;
@@ -474,15 +390,7 @@ namespace SolleRa
         private ToolStripMenuItem 外法の壁ToolStripMenuItem;
         private ToolStripMenuItem 外法の結界ToolStripMenuItem;
         private ToolStripMenuItem 精神の壁ToolStripMenuItem;
-        /// <summary>
-        /// This is the last suffixed 合体技 field in this list. A new item with that text needs a
-        /// suffix not used above, such as 8.
-        /// </summary>
         private ToolStripMenuItem 合体技ToolStripMenuItem7;
-        /// <summary>
-        /// The fields from here on follow the same per-text naming rule. Keep each name unique when
-        /// adding items with repeated text.
-        /// </summary>
         private ToolStripMenuItem 紅蓮券ToolStripMenuItem;
         private ToolStripMenuItem 紅蓮真剣ToolStripMenuItem;
         private ToolStripMenuItem 銀氷剣ToolStripMenuItem;
