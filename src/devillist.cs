@@ -27,8 +27,8 @@ namespace SolleRa
             this.Top = po_base.Location.Y + 409;
 
             string p_buff;
-            string victory = "";
-            string victory2 = "";
+            string race = "";
+            string lastRace = "";
             int tate = 0;
 
             // Rows are added in one AddRange inside BeginUpdate/EndUpdate so the list redraws once
@@ -44,7 +44,7 @@ namespace SolleRa
             {
                 //管属
                 Oitem[count] = new ListViewItem(po_base.ps_devil[count, 1]);
-                victory = po_base.ps_devil[count, 2];
+                race = po_base.ps_devil[count, 2];
 
                 //Lv
                 p_buff = "Lv" + po_base.ps_devil[count, 4];
@@ -99,16 +99,16 @@ namespace SolleRa
                 Oitem[count].SubItems.Add(po_base.ps_devil[count, 36]);
 
                 //行に色を付ける
-                if(victory2 == "" && tate==0){
+                if(lastRace == "" && tate==0){
                     // The first row only seeds the group key from column 2, so the first group
                     // always starts white; tate stays 0 until column 2 changes.
-                    victory2 = po_base.ps_devil[count, 2];
+                    lastRace = po_base.ps_devil[count, 2];
                 }else{
                     // Shading flips only when column 2 differs from the previous row, so rows must
                     // arrive sorted by that column or one group gets split into several bands.
-                    if (victory2 != victory)
+                    if (lastRace != race)
                     {
-                        victory2 = victory;
+                        lastRace = race;
                         switch (tate)
                         {
                             case 0:
