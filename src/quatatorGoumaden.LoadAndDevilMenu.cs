@@ -19,7 +19,7 @@ namespace SolleRa
         flgwin child_ini = null;
         devillist child_devil = null;
         //絶対検索率ウィンドウ
-        vrewin verwin = null;
+        verwin verwin = null;
 
         /// <summary>
         /// ps_ini holds one settings row of 23 values. Each two-dimensional table is filled during

@@ -524,7 +524,7 @@ namespace SolleRa
 			
 			if( verwin == null || verwin.IsDisposed )
 			{
-				verwin = new vrewin();
+				verwin = new verwin();
 				verwin.po_base = this;
 				AddOwnedForm( verwin );
 				verwin.Show();

@@ -60,7 +60,7 @@ namespace SolleRa.Tests
             using (var main = App.Start())
             {
                 App.Menu(main, "aboutToolStripMenuItem");
-                var about = App.Get<vrewin>(main, "verwin");
+                var about = App.Get<verwin>(main, "verwin");
                 Assert.True(about.Visible);
                 Assert.Equal(main.Text, App.Get<Label>(about, "lbl_title").Text);
                 Assert.StartsWith("Version ", App.Get<Label>(about, "lbl_version").Text);

@@ -7,7 +7,7 @@ namespace SolleRa
 	/// <summary>
 	/// バージョン情報ウィンドウです。
 	/// </summary>
-	public class vrewin : System.Windows.Forms.Form
+	public class verwin : System.Windows.Forms.Form
 	{
 		/// <summary>
 		/// The owning window. It supplies the screen position and the title shown here.
@@ -17,7 +17,7 @@ namespace SolleRa
 		private System.Windows.Forms.Label lbl_version;
 		private System.Windows.Forms.Button clsbtn01;
 
-		public vrewin()
+		public verwin()
 		{
 			InitializeComponent();
 		}
@@ -53,7 +53,7 @@ namespace SolleRa
 			this.clsbtn01.UseVisualStyleBackColor = true;
 			this.clsbtn01.Click += new System.EventHandler(this.clsbtn01_Click);
 			// 
-			// vrewin
+			// verwin
 			// 
 			this.ClientSize = new System.Drawing.Size(424, 110);
 			this.Controls.Add(this.clsbtn01);
@@ -62,14 +62,14 @@ namespace SolleRa
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
-			this.Name = "vrewin";
+			this.Name = "verwin";
 			this.Text = "About";
-			this.Load += new System.EventHandler(this.vrewin_Load);
+			this.Load += new System.EventHandler(this.verwin_Load);
 			this.ResumeLayout(false);
 
 		}
 
-		private void vrewin_Load(object sender, System.EventArgs e)
+		private void verwin_Load(object sender, System.EventArgs e)
 		{
 			// Opens at the owner window's top-left corner, as the settings window does.
 			this.Left = po_base.Location.X;
